@@ -1,0 +1,134 @@
+namespace welnevia.brarolin.ImGui
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Security;
+
+    public unsafe class ImDrawCmd : IDisposable
+    {
+        [StructLayout(LayoutKind.Sequential, Size = 56)]
+        public struct __Internal
+        {
+            public global::welnevia.brarolin.ImGui.ImVec4.__Internal ClipRect;
+
+            public global::System.IntPtr TextureId;
+
+            public uint VtxOffset;
+
+            public uint IdxOffset;
+
+            public uint ElemCount;
+
+            public global::System.IntPtr UserCallback;
+
+            public global::System.IntPtr UserCallbackData;
+
+            [SuppressUnmanagedCodeSecurity]
+            [DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint="??0ImDrawCmd@@QEAA@AEBU0@@Z")]
+            public static extern global::System.IntPtr cctor(global::System.IntPtr __instance, global::System.IntPtr _0);
+        }
+
+        public global::System.IntPtr __Instance { get; protected set; }
+
+        protected bool __ownsNativeInstance;
+
+        internal static readonly System.Collections.Concurrent.ConcurrentDictionary<IntPtr, WeakReference<ImDrawCmd>> NativeToManagedMap = new System.Collections.Concurrent.ConcurrentDictionary<IntPtr, WeakReference<ImDrawCmd>>();
+        internal static void __RecordNativeToManagedMapping(global::System.IntPtr native, ImDrawCmd @managed)
+        {
+            NativeToManagedMap[native] = new WeakReference<ImDrawCmd>(@managed);
+        }
+
+        internal static bool __TryGetNativeToManagedMapping(global::System.IntPtr native, out ImDrawCmd @managed)
+        {
+            @managed = default;
+            return NativeToManagedMap.TryGetValue(native, out WeakReference<ImDrawCmd> value) && value.TryGetTarget(out @managed);
+        }
+
+        internal static ImDrawCmd __CreateInstance(global::System.IntPtr native, bool skipVTables = false)
+        {
+            return new ImDrawCmd((void*) native, skipVTables);
+        }
+
+        internal static ImDrawCmd __GetOrCreateInstance(global::System.IntPtr native, bool saveInstance = false, bool skipVTables = false)
+        {
+            if (native == IntPtr.Zero)
+            {
+                return null;
+            }
+            if (__TryGetNativeToManagedMapping(native, out var managed))
+            {
+                return managed;
+            }
+            var result = __CreateInstance(native, skipVTables);
+            if (saveInstance)
+            {
+                __RecordNativeToManagedMapping(native, result);
+            }
+            return result;
+        }
+
+        internal static ImDrawCmd __CreateInstance(__Internal native, bool skipVTables = false)
+        {
+            return new ImDrawCmd(native, skipVTables);
+        }
+
+        private static void* __CopyValue(__Internal native)
+        {
+            var ret = Marshal.AllocHGlobal(sizeof(__Internal));
+            *(__Internal*) ret = native;
+            return ret.ToPointer();
+        }
+
+        private ImDrawCmd(__Internal native, bool skipVTables = false)
+            : this(__CopyValue(native), skipVTables)
+        {
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+        }
+
+        public ImDrawCmd(void* native, bool skipVTables = false)
+        {
+            if (native == null)
+                return;
+            __Instance = new IntPtr(native);
+        }
+
+        public ImDrawCmd()
+        {
+            __Instance = Marshal.AllocHGlobal(sizeof(__Internal));
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+        }
+
+        public ImDrawCmd(global::welnevia.brarolin.ImGui.ImDrawCmd _0)
+        {
+            __Instance = Marshal.AllocHGlobal(sizeof(__Internal));
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+            *((__Internal*) __Instance) = *((__Internal*) _0.__Instance);
+        }
+
+        ~ImDrawCmd()
+        {
+            Dispose(false, __ownsNativeInstance);
+        }
+
+        public void Dispose()
+        {
+            Dispose(disposing: true, __ownsNativeInstance);
+            GC.SuppressFinalize(this);
+        }
+
+        protected internal virtual void Dispose(bool disposing, bool callNativeDtor)
+        {
+            if (__Instance == IntPtr.Zero)
+                return;
+            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (__ownsNativeInstance)
+                Marshal.FreeHGlobal(__Instance);
+            __Instance = IntPtr.Zero;
+        }
+
+    }
+}

@@ -1,0 +1,131 @@
+namespace welnevia.brarolin.ImGui
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Security;
+
+    public unsafe class ImGuiMultiSelectIO : IDisposable
+    {
+        [StructLayout(LayoutKind.Sequential, Size = 40)]
+        public struct __Internal
+        {
+            public global::welnevia.brarolin.ImGui.ImVectorImGuiSelectionRequest.__Internal Requests;
+
+            public long RangeSrcItem;
+
+            public long NavIdItem;
+
+            public byte NavIdSelected;
+
+            public byte RangeSrcReset;
+
+            public int ItemsCount;
+
+            [SuppressUnmanagedCodeSecurity]
+            [DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint="??0ImGuiMultiSelectIO@@QEAA@AEBU0@@Z")]
+            public static extern global::System.IntPtr cctor(global::System.IntPtr __instance, global::System.IntPtr _0);
+        }
+
+        public global::System.IntPtr __Instance { get; protected set; }
+
+        protected bool __ownsNativeInstance;
+
+        internal static readonly System.Collections.Concurrent.ConcurrentDictionary<IntPtr, WeakReference<ImGuiMultiSelectIO>> NativeToManagedMap = new System.Collections.Concurrent.ConcurrentDictionary<IntPtr, WeakReference<ImGuiMultiSelectIO>>();
+        internal static void __RecordNativeToManagedMapping(global::System.IntPtr native, ImGuiMultiSelectIO @managed)
+        {
+            NativeToManagedMap[native] = new WeakReference<ImGuiMultiSelectIO>(@managed);
+        }
+
+        internal static bool __TryGetNativeToManagedMapping(global::System.IntPtr native, out ImGuiMultiSelectIO @managed)
+        {
+            @managed = default;
+            return NativeToManagedMap.TryGetValue(native, out WeakReference<ImGuiMultiSelectIO> value) && value.TryGetTarget(out @managed);
+        }
+
+        internal static ImGuiMultiSelectIO __CreateInstance(global::System.IntPtr native, bool skipVTables = false)
+        {
+            return new ImGuiMultiSelectIO((void*) native, skipVTables);
+        }
+
+        internal static ImGuiMultiSelectIO __GetOrCreateInstance(global::System.IntPtr native, bool saveInstance = false, bool skipVTables = false)
+        {
+            if (native == IntPtr.Zero)
+            {
+                return null;
+            }
+            if (__TryGetNativeToManagedMapping(native, out var managed))
+            {
+                return managed;
+            }
+            var result = __CreateInstance(native, skipVTables);
+            if (saveInstance)
+            {
+                __RecordNativeToManagedMapping(native, result);
+            }
+            return result;
+        }
+
+        internal static ImGuiMultiSelectIO __CreateInstance(__Internal native, bool skipVTables = false)
+        {
+            return new ImGuiMultiSelectIO(native, skipVTables);
+        }
+
+        private static void* __CopyValue(__Internal native)
+        {
+            var ret = Marshal.AllocHGlobal(sizeof(__Internal));
+            *(__Internal*) ret = native;
+            return ret.ToPointer();
+        }
+
+        private ImGuiMultiSelectIO(__Internal native, bool skipVTables = false)
+            : this(__CopyValue(native), skipVTables)
+        {
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+        }
+
+        public ImGuiMultiSelectIO(void* native, bool skipVTables = false)
+        {
+            if (native == null)
+                return;
+            __Instance = new IntPtr(native);
+        }
+
+        public ImGuiMultiSelectIO()
+        {
+            __Instance = Marshal.AllocHGlobal(sizeof(__Internal));
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+        }
+
+        public ImGuiMultiSelectIO(global::welnevia.brarolin.ImGui.ImGuiMultiSelectIO _0)
+        {
+            __Instance = Marshal.AllocHGlobal(sizeof(__Internal));
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+            *((__Internal*) __Instance) = *((__Internal*) _0.__Instance);
+        }
+
+        ~ImGuiMultiSelectIO()
+        {
+            Dispose(false, __ownsNativeInstance);
+        }
+
+        public void Dispose()
+        {
+            Dispose(disposing: true, __ownsNativeInstance);
+            GC.SuppressFinalize(this);
+        }
+
+        protected internal virtual void Dispose(bool disposing, bool callNativeDtor)
+        {
+            if (__Instance == IntPtr.Zero)
+                return;
+            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (__ownsNativeInstance)
+                Marshal.FreeHGlobal(__Instance);
+            __Instance = IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,132 @@
+namespace welnevia.brarolin.ImGui
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Security;
+
+    public unsafe class ImGuiSelectionBasicStorage : IDisposable
+    {
+        [StructLayout(LayoutKind.Sequential, Size = 48)]
+        public struct __Internal
+        {
+            public int Size;
+
+            public byte PreserveOrder;
+
+            public global::System.IntPtr UserData;
+
+            public global::System.IntPtr AdapterIndexToStorageId;
+
+            public int _SelectionOrder;
+
+            public global::welnevia.brarolin.ImGui.ImGuiStorage.__Internal _Storage;
+
+            [SuppressUnmanagedCodeSecurity]
+            [DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint="??0ImGuiSelectionBasicStorage@@QEAA@AEBU0@@Z")]
+            public static extern global::System.IntPtr cctor(global::System.IntPtr __instance, global::System.IntPtr _0);
+        }
+
+        public global::System.IntPtr __Instance { get; protected set; }
+
+        protected bool __ownsNativeInstance;
+
+        internal static readonly System.Collections.Concurrent.ConcurrentDictionary<IntPtr, WeakReference<ImGuiSelectionBasicStorage>> NativeToManagedMap = new System.Collections.Concurrent.ConcurrentDictionary<IntPtr, WeakReference<ImGuiSelectionBasicStorage>>();
+        internal static void __RecordNativeToManagedMapping(global::System.IntPtr native, ImGuiSelectionBasicStorage @managed)
+        {
+            NativeToManagedMap[native] = new WeakReference<ImGuiSelectionBasicStorage>(@managed);
+        }
+
+        internal static bool __TryGetNativeToManagedMapping(global::System.IntPtr native, out ImGuiSelectionBasicStorage @managed)
+        {
+            @managed = default;
+            return NativeToManagedMap.TryGetValue(native, out WeakReference<ImGuiSelectionBasicStorage> value) && value.TryGetTarget(out @managed);
+        }
+
+        internal static ImGuiSelectionBasicStorage __CreateInstance(global::System.IntPtr native, bool skipVTables = false)
+        {
+            return new ImGuiSelectionBasicStorage((void*) native, skipVTables);
+        }
+
+        internal static ImGuiSelectionBasicStorage __GetOrCreateInstance(global::System.IntPtr native, bool saveInstance = false, bool skipVTables = false)
+        {
+            if (native == IntPtr.Zero)
+            {
+                return null;
+            }
+            if (__TryGetNativeToManagedMapping(native, out var managed))
+            {
+                return managed;
+            }
+            var result = __CreateInstance(native, skipVTables);
+            if (saveInstance)
+            {
+                __RecordNativeToManagedMapping(native, result);
+            }
+            return result;
+        }
+
+        internal static ImGuiSelectionBasicStorage __CreateInstance(__Internal native, bool skipVTables = false)
+        {
+            return new ImGuiSelectionBasicStorage(native, skipVTables);
+        }
+
+        private static void* __CopyValue(__Internal native)
+        {
+            var ret = Marshal.AllocHGlobal(sizeof(__Internal));
+            *(__Internal*) ret = native;
+            return ret.ToPointer();
+        }
+
+        private ImGuiSelectionBasicStorage(__Internal native, bool skipVTables = false)
+            : this(__CopyValue(native), skipVTables)
+        {
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+        }
+
+        public ImGuiSelectionBasicStorage(void* native, bool skipVTables = false)
+        {
+            if (native == null)
+                return;
+            __Instance = new IntPtr(native);
+        }
+
+        public ImGuiSelectionBasicStorage()
+        {
+            __Instance = Marshal.AllocHGlobal(sizeof(__Internal));
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+        }
+
+        public ImGuiSelectionBasicStorage(global::welnevia.brarolin.ImGui.ImGuiSelectionBasicStorage _0)
+        {
+            __Instance = Marshal.AllocHGlobal(sizeof(__Internal));
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+            *((__Internal*) __Instance) = *((__Internal*) _0.__Instance);
+        }
+
+        ~ImGuiSelectionBasicStorage()
+        {
+            Dispose(false, __ownsNativeInstance);
+        }
+
+        public void Dispose()
+        {
+            Dispose(disposing: true, __ownsNativeInstance);
+            GC.SuppressFinalize(this);
+        }
+
+        protected internal virtual void Dispose(bool disposing, bool callNativeDtor)
+        {
+            if (__Instance == IntPtr.Zero)
+                return;
+            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (__ownsNativeInstance)
+                Marshal.FreeHGlobal(__Instance);
+            __Instance = IntPtr.Zero;
+        }
+
+    }
+}

@@ -1,0 +1,124 @@
+namespace welnevia.brarolin.ImGui
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Security;
+
+    public unsafe class ImGuiSelectionExternalStorage : IDisposable
+    {
+        [StructLayout(LayoutKind.Sequential, Size = 16)]
+        public struct __Internal
+        {
+            public global::System.IntPtr UserData;
+
+            public global::System.IntPtr AdapterSetItemSelected;
+
+            [SuppressUnmanagedCodeSecurity]
+            [DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint="??0ImGuiSelectionExternalStorage@@QEAA@AEBU0@@Z")]
+            public static extern global::System.IntPtr cctor(global::System.IntPtr __instance, global::System.IntPtr _0);
+        }
+
+        public global::System.IntPtr __Instance { get; protected set; }
+
+        protected bool __ownsNativeInstance;
+
+        internal static readonly System.Collections.Concurrent.ConcurrentDictionary<IntPtr, WeakReference<ImGuiSelectionExternalStorage>> NativeToManagedMap = new System.Collections.Concurrent.ConcurrentDictionary<IntPtr, WeakReference<ImGuiSelectionExternalStorage>>();
+        internal static void __RecordNativeToManagedMapping(global::System.IntPtr native, ImGuiSelectionExternalStorage @managed)
+        {
+            NativeToManagedMap[native] = new WeakReference<ImGuiSelectionExternalStorage>(@managed);
+        }
+
+        internal static bool __TryGetNativeToManagedMapping(global::System.IntPtr native, out ImGuiSelectionExternalStorage @managed)
+        {
+            @managed = default;
+            return NativeToManagedMap.TryGetValue(native, out WeakReference<ImGuiSelectionExternalStorage> value) && value.TryGetTarget(out @managed);
+        }
+
+        internal static ImGuiSelectionExternalStorage __CreateInstance(global::System.IntPtr native, bool skipVTables = false)
+        {
+            return new ImGuiSelectionExternalStorage((void*) native, skipVTables);
+        }
+
+        internal static ImGuiSelectionExternalStorage __GetOrCreateInstance(global::System.IntPtr native, bool saveInstance = false, bool skipVTables = false)
+        {
+            if (native == IntPtr.Zero)
+            {
+                return null;
+            }
+            if (__TryGetNativeToManagedMapping(native, out var managed))
+            {
+                return managed;
+            }
+            var result = __CreateInstance(native, skipVTables);
+            if (saveInstance)
+            {
+                __RecordNativeToManagedMapping(native, result);
+            }
+            return result;
+        }
+
+        internal static ImGuiSelectionExternalStorage __CreateInstance(__Internal native, bool skipVTables = false)
+        {
+            return new ImGuiSelectionExternalStorage(native, skipVTables);
+        }
+
+        private static void* __CopyValue(__Internal native)
+        {
+            var ret = Marshal.AllocHGlobal(sizeof(__Internal));
+            *(__Internal*) ret = native;
+            return ret.ToPointer();
+        }
+
+        private ImGuiSelectionExternalStorage(__Internal native, bool skipVTables = false)
+            : this(__CopyValue(native), skipVTables)
+        {
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+        }
+
+        public ImGuiSelectionExternalStorage(void* native, bool skipVTables = false)
+        {
+            if (native == null)
+                return;
+            __Instance = new IntPtr(native);
+        }
+
+        public ImGuiSelectionExternalStorage()
+        {
+            __Instance = Marshal.AllocHGlobal(sizeof(__Internal));
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+        }
+
+        public ImGuiSelectionExternalStorage(global::welnevia.brarolin.ImGui.ImGuiSelectionExternalStorage _0)
+        {
+            __Instance = Marshal.AllocHGlobal(sizeof(__Internal));
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+            *((__Internal*) __Instance) = *((__Internal*) _0.__Instance);
+        }
+
+        ~ImGuiSelectionExternalStorage()
+        {
+            Dispose(false, __ownsNativeInstance);
+        }
+
+        public void Dispose()
+        {
+            Dispose(disposing: true, __ownsNativeInstance);
+            GC.SuppressFinalize(this);
+        }
+
+        protected internal virtual void Dispose(bool disposing, bool callNativeDtor)
+        {
+            if (__Instance == IntPtr.Zero)
+                return;
+            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (__ownsNativeInstance)
+                Marshal.FreeHGlobal(__Instance);
+            __Instance = IntPtr.Zero;
+        }
+
+    }
+}
