@@ -60,10 +60,7 @@ namespace welnevia.brarolin.debugui.Interfaces
         public bool Close() {
             // Without a live owner there is no list to leave, so report failure.
             if(!Owner.TryGetTarget(out var owner)) return false;
-            // The removal result is ignored, so true is returned even if the window was never in
-            // the owner's list.
-            owner.RemoveWindow(this);
-            return true;
+            return owner.RemoveWindow(this);
         }
     }
 }
