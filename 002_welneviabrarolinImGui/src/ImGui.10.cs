@@ -923,4 +923,227 @@ namespace welnevia.brarolin.ImGui
         /// </summary>
         MouseButtonMask = MouseButtonLeft | MouseButtonRight | MouseButtonMiddle,
     }
+
+    [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    public delegate __IntPtr ImGuiMemAllocFunc(__IntPtr sz, __IntPtr user_data);
+
+    [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    public delegate void ImGuiMemFreeFunc(__IntPtr ptr, __IntPtr user_data);
+
+    public static class Delegates
+    {
+        [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+        public delegate void Action___IntPtr___IntPtr(__IntPtr vp, __IntPtr out_pos);
+
+        [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+        public delegate __IntPtr Func___IntPtr___IntPtr_int(__IntPtr user_data, int idx);
+
+        [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+        public delegate __IntPtr Func_welnevia_brarolin_ImGui_PFN_vkVoidFunction_string8___IntPtr([MarshalAs(UnmanagedType.LPUTF8Str)] string function_name, __IntPtr user_data);
+    }
+
+    public enum ImGuiKey
+    {
+        None = 0,
+        NamedKey_BEGIN = 512,
+        Tab = 512,
+        LeftArrow = 513,
+        RightArrow = 514,
+        UpArrow = 515,
+        DownArrow = 516,
+        PageUp = 517,
+        PageDown = 518,
+        Home = 519,
+        End = 520,
+        Insert = 521,
+        Delete = 522,
+        Backspace = 523,
+        Space = 524,
+        Enter = 525,
+        Escape = 526,
+        LeftCtrl = 527,
+        LeftShift = 528,
+        LeftAlt = 529,
+        LeftSuper = 530,
+        RightCtrl = 531,
+        RightShift = 532,
+        RightAlt = 533,
+        RightSuper = 534,
+        Menu = 535,
+        _0 = 536,
+        _1 = 537,
+        _2 = 538,
+        _3 = 539,
+        _4 = 540,
+        _5 = 541,
+        _6 = 542,
+        _7 = 543,
+        _8 = 544,
+        _9 = 545,
+        A = 546,
+        B = 547,
+        C = 548,
+        D = 549,
+        E = 550,
+        F = 551,
+        G = 552,
+        H = 553,
+        I = 554,
+        J = 555,
+        K = 556,
+        L = 557,
+        M = 558,
+        N = 559,
+        O = 560,
+        P = 561,
+        Q = 562,
+        R = 563,
+        S = 564,
+        T = 565,
+        U = 566,
+        V = 567,
+        W = 568,
+        X = 569,
+        Y = 570,
+        Z = 571,
+        F1 = 572,
+        F2 = 573,
+        F3 = 574,
+        F4 = 575,
+        F5 = 576,
+        F6 = 577,
+        F7 = 578,
+        F8 = 579,
+        F9 = 580,
+        F10 = 581,
+        F11 = 582,
+        F12 = 583,
+        ImGuiMod_None = 0,
+        ImGuiMod_Ctrl = 1 << 12,
+        ImGuiMod_Shift = 1 << 13,
+        ImGuiMod_Alt = 1 << 14,
+        ImGuiMod_Super = 1 << 15,
+    }
+
+    public enum ImGuiDir
+    {
+        None = -1,
+        Left = 0,
+        Right = 1,
+        Up = 2,
+        Down = 3,
+        COUNT = 4,
+    }
+
+    public enum ImGuiMouseSource
+    {
+        Mouse = 0,
+        TouchScreen = 1,
+        Pen = 2,
+        COUNT = 3,
+    }
+
+    public enum ImGuiSortDirection
+    {
+        None = 0,
+        Ascending = 1,
+        Descending = 2,
+    }
+
+    public enum ImGuiNavLayer
+    {
+        Main = 0,
+        Menu = 1,
+        COUNT = 2,
+    }
+
+    public enum ImGuiInputSource
+    {
+        None = 0,
+        Mouse = 1,
+        Keyboard = 2,
+        Gamepad = 3,
+        COUNT = 4,
+    }
+
+    public enum ImGuiLogType
+    {
+        None = 0,
+        TTY = 1,
+        File = 2,
+        Buffer = 3,
+        Clipboard = 4,
+    }
+
+    public enum ImGuiLocKey
+    {
+        VersionStr = 0,
+        TableSizeOne = 1,
+        TableSizeAllFit = 2,
+        TableSizeAllDefault = 3,
+        TableResetOrder = 4,
+        WindowingMainMenuBar = 5,
+        WindowingPopup = 6,
+        WindowingUntitled = 7,
+        OpenLink_s = 8,
+        CopyLink = 9,
+        DockingHideTabBar = 10,
+        DockingHoldShiftToDock = 11,
+        DockingDragToUndockOrMoveNode = 12,
+        COUNT = 13,
+    }
+
+    public enum ImGuiInputEventType
+    {
+        None = 0,
+        MousePos = 1,
+        MouseWheel = 2,
+        MouseButton = 3,
+        MouseViewport = 4,
+        Key = 5,
+        Text = 6,
+        Focus = 7,
+        COUNT = 8,
+    }
+
+    public enum ImGuiSelectionRequestType
+    {
+        None = 0,
+        SetAll = 1,
+        SetRange = 2,
+    }
+
+    public enum VkPresentModeKHR
+    {
+        VK_PRESENT_MODE_IMMEDIATE_KHR = 0,
+        VK_PRESENT_MODE_MAILBOX_KHR = 1,
+        VK_PRESENT_MODE_FIFO_KHR = 2,
+        VK_PRESENT_MODE_FIFO_RELAXED_KHR = 3,
+    }
+
+    public enum VkImageLayout
+    {
+        VK_IMAGE_LAYOUT_UNDEFINED = 0,
+        VK_IMAGE_LAYOUT_GENERAL = 1,
+        VK_IMAGE_LAYOUT_COLOR_ATTACHMENT_OPTIMAL = 2,
+        VK_IMAGE_LAYOUT_DEPTH_STENCIL_ATTACHMENT_OPTIMAL = 3,
+        VK_IMAGE_LAYOUT_DEPTH_STENCIL_READ_ONLY_OPTIMAL = 4,
+        VK_IMAGE_LAYOUT_SHADER_READ_ONLY_OPTIMAL = 5,
+        VK_IMAGE_LAYOUT_TRANSFER_SRC_OPTIMAL = 6,
+        VK_IMAGE_LAYOUT_TRANSFER_DST_OPTIMAL = 7,
+        VK_IMAGE_LAYOUT_PREINITIALIZED = 8,
+        VK_IMAGE_LAYOUT_PRESENT_SRC_KHR = 1000001002,
+    }
+
+    [Flags]
+    public enum VkSampleCountFlagBits
+    {
+        VK_SAMPLE_COUNT_1_BIT = 1,
+        VK_SAMPLE_COUNT_2_BIT = 2,
+        VK_SAMPLE_COUNT_4_BIT = 4,
+        VK_SAMPLE_COUNT_8_BIT = 8,
+        VK_SAMPLE_COUNT_16_BIT = 16,
+        VK_SAMPLE_COUNT_32_BIT = 32,
+        VK_SAMPLE_COUNT_64_BIT = 64,
+    }
 }

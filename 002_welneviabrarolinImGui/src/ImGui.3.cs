@@ -455,6 +455,30 @@ namespace welnevia.brarolin.ImGui
             Dispose(disposing: true, callNativeDtor: __ownsNativeInstance);
             global::System.GC.SuppressFinalize(this);
         }
+
+        public string SearchBuffer
+        {
+            get => Marshal.PtrToStringUTF8(((global::welnevia.brarolin.ImGui.ImGuiTypingSelectRequest.__Internal*) __Instance)->SearchBuffer);
+            set
+            {
+                if (__SearchBuffer_OwnsNativeMemory)
+                    Marshal.FreeCoTaskMem(((global::welnevia.brarolin.ImGui.ImGuiTypingSelectRequest.__Internal*) __Instance)->SearchBuffer);
+                ((global::welnevia.brarolin.ImGui.ImGuiTypingSelectRequest.__Internal*) __Instance)->SearchBuffer = Marshal.StringToCoTaskMemUTF8(value);
+                __SearchBuffer_OwnsNativeMemory = true;
+            }
+        }
+
+        protected internal virtual void Dispose(bool disposing, bool callNativeDtor)
+        {
+            if (__Instance == IntPtr.Zero)
+                return;
+            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (__SearchBuffer_OwnsNativeMemory)
+                Marshal.FreeCoTaskMem(((global::welnevia.brarolin.ImGui.ImGuiTypingSelectRequest.__Internal*) __Instance)->SearchBuffer);
+            if (__ownsNativeInstance)
+                Marshal.FreeHGlobal(__Instance);
+            __Instance = IntPtr.Zero;
+        }
     }
 
     /// <summary>

@@ -613,6 +613,58 @@ namespace welnevia.brarolin.ImGui
             Dispose(disposing: true, callNativeDtor: __ownsNativeInstance);
             GC.SuppressFinalize(this);
         }
+
+        public string Name
+        {
+            get => Marshal.PtrToStringUTF8(((global::welnevia.brarolin.ImGui.ImGuiDataTypeInfo.__Internal*) __Instance)->Name);
+            set
+            {
+                if (__Name_OwnsNativeMemory)
+                    Marshal.FreeCoTaskMem(((global::welnevia.brarolin.ImGui.ImGuiDataTypeInfo.__Internal*) __Instance)->Name);
+                ((global::welnevia.brarolin.ImGui.ImGuiDataTypeInfo.__Internal*) __Instance)->Name = Marshal.StringToCoTaskMemUTF8(value);
+                __Name_OwnsNativeMemory = true;
+            }
+        }
+
+        public string PrintFmt
+        {
+            get => Marshal.PtrToStringUTF8(((global::welnevia.brarolin.ImGui.ImGuiDataTypeInfo.__Internal*) __Instance)->PrintFmt);
+            set
+            {
+                if (__PrintFmt_OwnsNativeMemory)
+                    Marshal.FreeCoTaskMem(((global::welnevia.brarolin.ImGui.ImGuiDataTypeInfo.__Internal*) __Instance)->PrintFmt);
+                ((global::welnevia.brarolin.ImGui.ImGuiDataTypeInfo.__Internal*) __Instance)->PrintFmt = Marshal.StringToCoTaskMemUTF8(value);
+                __PrintFmt_OwnsNativeMemory = true;
+            }
+        }
+
+        public string ScanFmt
+        {
+            get => Marshal.PtrToStringUTF8(((global::welnevia.brarolin.ImGui.ImGuiDataTypeInfo.__Internal*) __Instance)->ScanFmt);
+            set
+            {
+                if (__ScanFmt_OwnsNativeMemory)
+                    Marshal.FreeCoTaskMem(((global::welnevia.brarolin.ImGui.ImGuiDataTypeInfo.__Internal*) __Instance)->ScanFmt);
+                ((global::welnevia.brarolin.ImGui.ImGuiDataTypeInfo.__Internal*) __Instance)->ScanFmt = Marshal.StringToCoTaskMemUTF8(value);
+                __ScanFmt_OwnsNativeMemory = true;
+            }
+        }
+
+        protected internal virtual void Dispose(bool disposing, bool callNativeDtor)
+        {
+            if (__Instance == IntPtr.Zero)
+                return;
+            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (__Name_OwnsNativeMemory)
+                Marshal.FreeCoTaskMem(((global::welnevia.brarolin.ImGui.ImGuiDataTypeInfo.__Internal*) __Instance)->Name);
+            if (__PrintFmt_OwnsNativeMemory)
+                Marshal.FreeCoTaskMem(((global::welnevia.brarolin.ImGui.ImGuiDataTypeInfo.__Internal*) __Instance)->PrintFmt);
+            if (__ScanFmt_OwnsNativeMemory)
+                Marshal.FreeCoTaskMem(((global::welnevia.brarolin.ImGui.ImGuiDataTypeInfo.__Internal*) __Instance)->ScanFmt);
+            if (__ownsNativeInstance)
+                Marshal.FreeHGlobal(__Instance);
+            __Instance = IntPtr.Zero;
+        }
     }
 
     public unsafe class ImGuiColorMod : IDisposable

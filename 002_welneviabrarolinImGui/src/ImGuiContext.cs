@@ -896,5 +896,43 @@ namespace welnevia.brarolin.ImGui
                     __LocalizationTableInitialised = true;
             }
         }
+
+        public string LogNextPrefix
+        {
+            get => Marshal.PtrToStringUTF8(((global::welnevia.brarolin.ImGui.ImGuiContext.__Internal*) __Instance)->LogNextPrefix);
+            set
+            {
+                if (__LogNextPrefix_OwnsNativeMemory)
+                    Marshal.FreeCoTaskMem(((global::welnevia.brarolin.ImGui.ImGuiContext.__Internal*) __Instance)->LogNextPrefix);
+                ((global::welnevia.brarolin.ImGui.ImGuiContext.__Internal*) __Instance)->LogNextPrefix = Marshal.StringToCoTaskMemUTF8(value);
+                __LogNextPrefix_OwnsNativeMemory = true;
+            }
+        }
+
+        public string LogNextSuffix
+        {
+            get => Marshal.PtrToStringUTF8(((global::welnevia.brarolin.ImGui.ImGuiContext.__Internal*) __Instance)->LogNextSuffix);
+            set
+            {
+                if (__LogNextSuffix_OwnsNativeMemory)
+                    Marshal.FreeCoTaskMem(((global::welnevia.brarolin.ImGui.ImGuiContext.__Internal*) __Instance)->LogNextSuffix);
+                ((global::welnevia.brarolin.ImGui.ImGuiContext.__Internal*) __Instance)->LogNextSuffix = Marshal.StringToCoTaskMemUTF8(value);
+                __LogNextSuffix_OwnsNativeMemory = true;
+            }
+        }
+
+        protected internal virtual void Dispose(bool disposing, bool callNativeDtor)
+        {
+            if (__Instance == IntPtr.Zero)
+                return;
+            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (__LogNextPrefix_OwnsNativeMemory)
+                Marshal.FreeCoTaskMem(((global::welnevia.brarolin.ImGui.ImGuiContext.__Internal*) __Instance)->LogNextPrefix);
+            if (__LogNextSuffix_OwnsNativeMemory)
+                Marshal.FreeCoTaskMem(((global::welnevia.brarolin.ImGui.ImGuiContext.__Internal*) __Instance)->LogNextSuffix);
+            if (__ownsNativeInstance)
+                Marshal.FreeHGlobal(__Instance);
+            __Instance = IntPtr.Zero;
+        }
     }
 }

@@ -500,5 +500,71 @@ namespace welnevia.brarolin.ImGui
             Dispose(disposing: true, callNativeDtor: __ownsNativeInstance);
             GC.SuppressFinalize(this);
         }
+
+        public string IniFilename
+        {
+            get => Marshal.PtrToStringUTF8(((global::welnevia.brarolin.ImGui.ImGuiIO.__Internal*) __Instance)->IniFilename);
+            set
+            {
+                if (__IniFilename_OwnsNativeMemory)
+                    Marshal.FreeCoTaskMem(((global::welnevia.brarolin.ImGui.ImGuiIO.__Internal*) __Instance)->IniFilename);
+                ((global::welnevia.brarolin.ImGui.ImGuiIO.__Internal*) __Instance)->IniFilename = Marshal.StringToCoTaskMemUTF8(value);
+                __IniFilename_OwnsNativeMemory = true;
+            }
+        }
+
+        public string LogFilename
+        {
+            get => Marshal.PtrToStringUTF8(((global::welnevia.brarolin.ImGui.ImGuiIO.__Internal*) __Instance)->LogFilename);
+            set
+            {
+                if (__LogFilename_OwnsNativeMemory)
+                    Marshal.FreeCoTaskMem(((global::welnevia.brarolin.ImGui.ImGuiIO.__Internal*) __Instance)->LogFilename);
+                ((global::welnevia.brarolin.ImGui.ImGuiIO.__Internal*) __Instance)->LogFilename = Marshal.StringToCoTaskMemUTF8(value);
+                __LogFilename_OwnsNativeMemory = true;
+            }
+        }
+
+        public string BackendPlatformName
+        {
+            get => Marshal.PtrToStringUTF8(((global::welnevia.brarolin.ImGui.ImGuiIO.__Internal*) __Instance)->BackendPlatformName);
+            set
+            {
+                if (__BackendPlatformName_OwnsNativeMemory)
+                    Marshal.FreeCoTaskMem(((global::welnevia.brarolin.ImGui.ImGuiIO.__Internal*) __Instance)->BackendPlatformName);
+                ((global::welnevia.brarolin.ImGui.ImGuiIO.__Internal*) __Instance)->BackendPlatformName = Marshal.StringToCoTaskMemUTF8(value);
+                __BackendPlatformName_OwnsNativeMemory = true;
+            }
+        }
+
+        public string BackendRendererName
+        {
+            get => Marshal.PtrToStringUTF8(((global::welnevia.brarolin.ImGui.ImGuiIO.__Internal*) __Instance)->BackendRendererName);
+            set
+            {
+                if (__BackendRendererName_OwnsNativeMemory)
+                    Marshal.FreeCoTaskMem(((global::welnevia.brarolin.ImGui.ImGuiIO.__Internal*) __Instance)->BackendRendererName);
+                ((global::welnevia.brarolin.ImGui.ImGuiIO.__Internal*) __Instance)->BackendRendererName = Marshal.StringToCoTaskMemUTF8(value);
+                __BackendRendererName_OwnsNativeMemory = true;
+            }
+        }
+
+        protected internal virtual void Dispose(bool disposing, bool callNativeDtor)
+        {
+            if (__Instance == IntPtr.Zero)
+                return;
+            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (__IniFilename_OwnsNativeMemory)
+                Marshal.FreeCoTaskMem(((global::welnevia.brarolin.ImGui.ImGuiIO.__Internal*) __Instance)->IniFilename);
+            if (__LogFilename_OwnsNativeMemory)
+                Marshal.FreeCoTaskMem(((global::welnevia.brarolin.ImGui.ImGuiIO.__Internal*) __Instance)->LogFilename);
+            if (__BackendPlatformName_OwnsNativeMemory)
+                Marshal.FreeCoTaskMem(((global::welnevia.brarolin.ImGui.ImGuiIO.__Internal*) __Instance)->BackendPlatformName);
+            if (__BackendRendererName_OwnsNativeMemory)
+                Marshal.FreeCoTaskMem(((global::welnevia.brarolin.ImGui.ImGuiIO.__Internal*) __Instance)->BackendRendererName);
+            if (__ownsNativeInstance)
+                Marshal.FreeHGlobal(__Instance);
+            __Instance = IntPtr.Zero;
+        }
     }
 }

@@ -135,5 +135,29 @@ namespace welnevia.brarolin.ImGui
             Dispose(disposing: true, callNativeDtor: __ownsNativeInstance);
             GC.SuppressFinalize(this);
         }
+
+        public string Text
+        {
+            get => Marshal.PtrToStringUTF8(((global::welnevia.brarolin.ImGui.ImGuiLocEntry.__Internal*) __Instance)->Text);
+            set
+            {
+                if (__Text_OwnsNativeMemory)
+                    Marshal.FreeCoTaskMem(((global::welnevia.brarolin.ImGui.ImGuiLocEntry.__Internal*) __Instance)->Text);
+                ((global::welnevia.brarolin.ImGui.ImGuiLocEntry.__Internal*) __Instance)->Text = Marshal.StringToCoTaskMemUTF8(value);
+                __Text_OwnsNativeMemory = true;
+            }
+        }
+
+        protected internal virtual void Dispose(bool disposing, bool callNativeDtor)
+        {
+            if (__Instance == IntPtr.Zero)
+                return;
+            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (__Text_OwnsNativeMemory)
+                Marshal.FreeCoTaskMem(((global::welnevia.brarolin.ImGui.ImGuiLocEntry.__Internal*) __Instance)->Text);
+            if (__ownsNativeInstance)
+                Marshal.FreeHGlobal(__Instance);
+            __Instance = IntPtr.Zero;
+        }
     }
 }

@@ -157,5 +157,29 @@ namespace welnevia.brarolin.ImGui
             Dispose(disposing: true, callNativeDtor: __ownsNativeInstance);
             GC.SuppressFinalize(this);
         }
+
+        public string TypeName
+        {
+            get => Marshal.PtrToStringUTF8(((global::welnevia.brarolin.ImGui.ImGuiSettingsHandler.__Internal*) __Instance)->TypeName);
+            set
+            {
+                if (__TypeName_OwnsNativeMemory)
+                    Marshal.FreeCoTaskMem(((global::welnevia.brarolin.ImGui.ImGuiSettingsHandler.__Internal*) __Instance)->TypeName);
+                ((global::welnevia.brarolin.ImGui.ImGuiSettingsHandler.__Internal*) __Instance)->TypeName = Marshal.StringToCoTaskMemUTF8(value);
+                __TypeName_OwnsNativeMemory = true;
+            }
+        }
+
+        protected internal virtual void Dispose(bool disposing, bool callNativeDtor)
+        {
+            if (__Instance == IntPtr.Zero)
+                return;
+            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (__TypeName_OwnsNativeMemory)
+                Marshal.FreeCoTaskMem(((global::welnevia.brarolin.ImGui.ImGuiSettingsHandler.__Internal*) __Instance)->TypeName);
+            if (__ownsNativeInstance)
+                Marshal.FreeHGlobal(__Instance);
+            __Instance = IntPtr.Zero;
+        }
     }
 }

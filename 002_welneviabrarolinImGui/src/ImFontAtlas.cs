@@ -1,0 +1,113 @@
+namespace welnevia.brarolin.ImGui
+{
+    using System;
+    using System.Collections.Concurrent;
+    using System.Runtime.InteropServices;
+
+    public unsafe class ImFontAtlas : IDisposable
+    {
+        [StructLayout(LayoutKind.Sequential, Size = 680)]
+        public struct __Internal
+        {
+            public int Flags;
+
+            public global::System.IntPtr TexID;
+        }
+
+        public global::System.IntPtr __Instance { get; protected set; }
+
+        protected bool __ownsNativeInstance;
+
+        internal static readonly ConcurrentDictionary<IntPtr, WeakReference<ImFontAtlas>> NativeToManagedMap = new ConcurrentDictionary<IntPtr, WeakReference<ImFontAtlas>>();
+
+        internal static void __RecordNativeToManagedMapping(global::System.IntPtr native, ImFontAtlas @managed)
+        {
+            NativeToManagedMap[native] = new WeakReference<ImFontAtlas>(@managed);
+        }
+
+        internal static bool __TryGetNativeToManagedMapping(global::System.IntPtr native, out ImFontAtlas @managed)
+        {
+            @managed = default;
+            return NativeToManagedMap.TryGetValue(native, out var __wr) && __wr.TryGetTarget(out @managed);
+        }
+
+        internal static ImFontAtlas __CreateInstance(global::System.IntPtr native, bool skipVTables = false)
+        {
+            return new ImFontAtlas(native.ToPointer(), skipVTables);
+        }
+
+        internal static ImFontAtlas __GetOrCreateInstance(global::System.IntPtr native, bool saveInstance = false, bool skipVTables = false)
+        {
+            if (native == global::System.IntPtr.Zero)
+                return null;
+            if (__TryGetNativeToManagedMapping(native, out var __result0))
+                return __result0;
+            var __result1 = __CreateInstance(native, skipVTables);
+            if (saveInstance)
+                __RecordNativeToManagedMapping(native, __result1);
+            return __result1;
+        }
+
+        internal static ImFontAtlas __CreateInstance(ImFontAtlas.__Internal native, bool skipVTables = false)
+        {
+            return new ImFontAtlas(native, skipVTables);
+        }
+
+        private static void* __CopyValue(ImFontAtlas.__Internal native)
+        {
+            var ret = Marshal.AllocHGlobal(sizeof(ImFontAtlas.__Internal));
+            *(ImFontAtlas.__Internal*) ret = native;
+            return ret.ToPointer();
+        }
+
+        private ImFontAtlas(ImFontAtlas.__Internal native, bool skipVTables = false)
+            : this(__CopyValue(native), skipVTables)
+        {
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+        }
+
+        public ImFontAtlas(void* native, bool skipVTables = false)
+        {
+            if (native == null)
+                return;
+            __Instance = new global::System.IntPtr(native);
+        }
+
+        public ImFontAtlas()
+        {
+            __Instance = Marshal.AllocHGlobal(sizeof(ImFontAtlas.__Internal));
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+        }
+
+        public ImFontAtlas(ImFontAtlas _0)
+        {
+            __Instance = Marshal.AllocHGlobal(sizeof(ImFontAtlas.__Internal));
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+            *((ImFontAtlas.__Internal*) __Instance) = *((ImFontAtlas.__Internal*) _0.__Instance);
+        }
+
+        ~ImFontAtlas()
+        {
+            Dispose(disposing: false, callNativeDtor: __ownsNativeInstance);
+        }
+
+        public void Dispose()
+        {
+            Dispose(disposing: true, callNativeDtor: __ownsNativeInstance);
+            GC.SuppressFinalize(this);
+        }
+
+        protected internal virtual void Dispose(bool disposing, bool callNativeDtor)
+        {
+            if (__Instance == IntPtr.Zero)
+                return;
+            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (__ownsNativeInstance)
+                Marshal.FreeHGlobal(__Instance);
+            __Instance = IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,111 @@
+namespace welnevia.brarolin.ImGui
+{
+    using System;
+    using System.Collections.Concurrent;
+    using System.Runtime.InteropServices;
+
+    public unsafe class ImFontBuilderIO : IDisposable
+    {
+        [StructLayout(LayoutKind.Sequential, Size = 8)]
+        public struct __Internal
+        {
+            public global::System.IntPtr FontBuilder_Build;
+        }
+
+        public global::System.IntPtr __Instance { get; protected set; }
+
+        protected bool __ownsNativeInstance;
+
+        internal static readonly ConcurrentDictionary<IntPtr, WeakReference<ImFontBuilderIO>> NativeToManagedMap = new ConcurrentDictionary<IntPtr, WeakReference<ImFontBuilderIO>>();
+
+        internal static void __RecordNativeToManagedMapping(global::System.IntPtr native, ImFontBuilderIO @managed)
+        {
+            NativeToManagedMap[native] = new WeakReference<ImFontBuilderIO>(@managed);
+        }
+
+        internal static bool __TryGetNativeToManagedMapping(global::System.IntPtr native, out ImFontBuilderIO @managed)
+        {
+            @managed = default;
+            return NativeToManagedMap.TryGetValue(native, out var __wr) && __wr.TryGetTarget(out @managed);
+        }
+
+        internal static ImFontBuilderIO __CreateInstance(global::System.IntPtr native, bool skipVTables = false)
+        {
+            return new ImFontBuilderIO(native.ToPointer(), skipVTables);
+        }
+
+        internal static ImFontBuilderIO __GetOrCreateInstance(global::System.IntPtr native, bool saveInstance = false, bool skipVTables = false)
+        {
+            if (native == global::System.IntPtr.Zero)
+                return null;
+            if (__TryGetNativeToManagedMapping(native, out var __result0))
+                return __result0;
+            var __result1 = __CreateInstance(native, skipVTables);
+            if (saveInstance)
+                __RecordNativeToManagedMapping(native, __result1);
+            return __result1;
+        }
+
+        internal static ImFontBuilderIO __CreateInstance(ImFontBuilderIO.__Internal native, bool skipVTables = false)
+        {
+            return new ImFontBuilderIO(native, skipVTables);
+        }
+
+        private static void* __CopyValue(ImFontBuilderIO.__Internal native)
+        {
+            var ret = Marshal.AllocHGlobal(sizeof(ImFontBuilderIO.__Internal));
+            *(ImFontBuilderIO.__Internal*) ret = native;
+            return ret.ToPointer();
+        }
+
+        private ImFontBuilderIO(ImFontBuilderIO.__Internal native, bool skipVTables = false)
+            : this(__CopyValue(native), skipVTables)
+        {
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+        }
+
+        public ImFontBuilderIO(void* native, bool skipVTables = false)
+        {
+            if (native == null)
+                return;
+            __Instance = new global::System.IntPtr(native);
+        }
+
+        public ImFontBuilderIO()
+        {
+            __Instance = Marshal.AllocHGlobal(sizeof(ImFontBuilderIO.__Internal));
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+        }
+
+        public ImFontBuilderIO(ImFontBuilderIO _0)
+        {
+            __Instance = Marshal.AllocHGlobal(sizeof(ImFontBuilderIO.__Internal));
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+            *((ImFontBuilderIO.__Internal*) __Instance) = *((ImFontBuilderIO.__Internal*) _0.__Instance);
+        }
+
+        ~ImFontBuilderIO()
+        {
+            Dispose(disposing: false, callNativeDtor: __ownsNativeInstance);
+        }
+
+        public void Dispose()
+        {
+            Dispose(disposing: true, callNativeDtor: __ownsNativeInstance);
+            GC.SuppressFinalize(this);
+        }
+
+        protected internal virtual void Dispose(bool disposing, bool callNativeDtor)
+        {
+            if (__Instance == IntPtr.Zero)
+                return;
+            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (__ownsNativeInstance)
+                Marshal.FreeHGlobal(__Instance);
+            __Instance = IntPtr.Zero;
+        }
+    }
+}

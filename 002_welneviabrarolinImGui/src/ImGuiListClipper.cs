@@ -1,0 +1,111 @@
+namespace welnevia.brarolin.ImGui
+{
+    using System;
+    using System.Collections.Concurrent;
+    using System.Runtime.InteropServices;
+
+    public unsafe class ImGuiListClipper : IDisposable
+    {
+        [StructLayout(LayoutKind.Sequential, Size = 48)]
+        public struct __Internal
+        {
+            public global::System.IntPtr Ctx;
+        }
+
+        public global::System.IntPtr __Instance { get; protected set; }
+
+        protected bool __ownsNativeInstance;
+
+        internal static readonly ConcurrentDictionary<IntPtr, WeakReference<ImGuiListClipper>> NativeToManagedMap = new ConcurrentDictionary<IntPtr, WeakReference<ImGuiListClipper>>();
+
+        internal static void __RecordNativeToManagedMapping(global::System.IntPtr native, ImGuiListClipper @managed)
+        {
+            NativeToManagedMap[native] = new WeakReference<ImGuiListClipper>(@managed);
+        }
+
+        internal static bool __TryGetNativeToManagedMapping(global::System.IntPtr native, out ImGuiListClipper @managed)
+        {
+            @managed = default;
+            return NativeToManagedMap.TryGetValue(native, out var __wr) && __wr.TryGetTarget(out @managed);
+        }
+
+        internal static ImGuiListClipper __CreateInstance(global::System.IntPtr native, bool skipVTables = false)
+        {
+            return new ImGuiListClipper(native.ToPointer(), skipVTables);
+        }
+
+        internal static ImGuiListClipper __GetOrCreateInstance(global::System.IntPtr native, bool saveInstance = false, bool skipVTables = false)
+        {
+            if (native == global::System.IntPtr.Zero)
+                return null;
+            if (__TryGetNativeToManagedMapping(native, out var __result0))
+                return __result0;
+            var __result1 = __CreateInstance(native, skipVTables);
+            if (saveInstance)
+                __RecordNativeToManagedMapping(native, __result1);
+            return __result1;
+        }
+
+        internal static ImGuiListClipper __CreateInstance(ImGuiListClipper.__Internal native, bool skipVTables = false)
+        {
+            return new ImGuiListClipper(native, skipVTables);
+        }
+
+        private static void* __CopyValue(ImGuiListClipper.__Internal native)
+        {
+            var ret = Marshal.AllocHGlobal(sizeof(ImGuiListClipper.__Internal));
+            *(ImGuiListClipper.__Internal*) ret = native;
+            return ret.ToPointer();
+        }
+
+        private ImGuiListClipper(ImGuiListClipper.__Internal native, bool skipVTables = false)
+            : this(__CopyValue(native), skipVTables)
+        {
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+        }
+
+        public ImGuiListClipper(void* native, bool skipVTables = false)
+        {
+            if (native == null)
+                return;
+            __Instance = new global::System.IntPtr(native);
+        }
+
+        public ImGuiListClipper()
+        {
+            __Instance = Marshal.AllocHGlobal(sizeof(ImGuiListClipper.__Internal));
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+        }
+
+        public ImGuiListClipper(ImGuiListClipper _0)
+        {
+            __Instance = Marshal.AllocHGlobal(sizeof(ImGuiListClipper.__Internal));
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+            *((ImGuiListClipper.__Internal*) __Instance) = *((ImGuiListClipper.__Internal*) _0.__Instance);
+        }
+
+        ~ImGuiListClipper()
+        {
+            Dispose(disposing: false, callNativeDtor: __ownsNativeInstance);
+        }
+
+        public void Dispose()
+        {
+            Dispose(disposing: true, callNativeDtor: __ownsNativeInstance);
+            GC.SuppressFinalize(this);
+        }
+
+        protected internal virtual void Dispose(bool disposing, bool callNativeDtor)
+        {
+            if (__Instance == IntPtr.Zero)
+                return;
+            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (__ownsNativeInstance)
+                Marshal.FreeHGlobal(__Instance);
+            __Instance = IntPtr.Zero;
+        }
+    }
+}

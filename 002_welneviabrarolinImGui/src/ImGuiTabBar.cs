@@ -1,0 +1,111 @@
+namespace welnevia.brarolin.ImGui
+{
+    using System;
+    using System.Collections.Concurrent;
+    using System.Runtime.InteropServices;
+
+    public unsafe class ImGuiTabBar : IDisposable
+    {
+        [StructLayout(LayoutKind.Sequential, Size = 168)]
+        public struct __Internal
+        {
+            public global::System.IntPtr Window;
+        }
+
+        public global::System.IntPtr __Instance { get; protected set; }
+
+        protected bool __ownsNativeInstance;
+
+        internal static readonly ConcurrentDictionary<IntPtr, WeakReference<ImGuiTabBar>> NativeToManagedMap = new ConcurrentDictionary<IntPtr, WeakReference<ImGuiTabBar>>();
+
+        internal static void __RecordNativeToManagedMapping(global::System.IntPtr native, ImGuiTabBar @managed)
+        {
+            NativeToManagedMap[native] = new WeakReference<ImGuiTabBar>(@managed);
+        }
+
+        internal static bool __TryGetNativeToManagedMapping(global::System.IntPtr native, out ImGuiTabBar @managed)
+        {
+            @managed = default;
+            return NativeToManagedMap.TryGetValue(native, out var __wr) && __wr.TryGetTarget(out @managed);
+        }
+
+        internal static ImGuiTabBar __CreateInstance(global::System.IntPtr native, bool skipVTables = false)
+        {
+            return new ImGuiTabBar(native.ToPointer(), skipVTables);
+        }
+
+        internal static ImGuiTabBar __GetOrCreateInstance(global::System.IntPtr native, bool saveInstance = false, bool skipVTables = false)
+        {
+            if (native == global::System.IntPtr.Zero)
+                return null;
+            if (__TryGetNativeToManagedMapping(native, out var __result0))
+                return __result0;
+            var __result1 = __CreateInstance(native, skipVTables);
+            if (saveInstance)
+                __RecordNativeToManagedMapping(native, __result1);
+            return __result1;
+        }
+
+        internal static ImGuiTabBar __CreateInstance(ImGuiTabBar.__Internal native, bool skipVTables = false)
+        {
+            return new ImGuiTabBar(native, skipVTables);
+        }
+
+        private static void* __CopyValue(ImGuiTabBar.__Internal native)
+        {
+            var ret = Marshal.AllocHGlobal(sizeof(ImGuiTabBar.__Internal));
+            *(ImGuiTabBar.__Internal*) ret = native;
+            return ret.ToPointer();
+        }
+
+        private ImGuiTabBar(ImGuiTabBar.__Internal native, bool skipVTables = false)
+            : this(__CopyValue(native), skipVTables)
+        {
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+        }
+
+        public ImGuiTabBar(void* native, bool skipVTables = false)
+        {
+            if (native == null)
+                return;
+            __Instance = new global::System.IntPtr(native);
+        }
+
+        public ImGuiTabBar()
+        {
+            __Instance = Marshal.AllocHGlobal(sizeof(ImGuiTabBar.__Internal));
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+        }
+
+        public ImGuiTabBar(ImGuiTabBar _0)
+        {
+            __Instance = Marshal.AllocHGlobal(sizeof(ImGuiTabBar.__Internal));
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+            *((ImGuiTabBar.__Internal*) __Instance) = *((ImGuiTabBar.__Internal*) _0.__Instance);
+        }
+
+        ~ImGuiTabBar()
+        {
+            Dispose(disposing: false, callNativeDtor: __ownsNativeInstance);
+        }
+
+        public void Dispose()
+        {
+            Dispose(disposing: true, callNativeDtor: __ownsNativeInstance);
+            GC.SuppressFinalize(this);
+        }
+
+        protected internal virtual void Dispose(bool disposing, bool callNativeDtor)
+        {
+            if (__Instance == IntPtr.Zero)
+                return;
+            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (__ownsNativeInstance)
+                Marshal.FreeHGlobal(__Instance);
+            __Instance = IntPtr.Zero;
+        }
+    }
+}

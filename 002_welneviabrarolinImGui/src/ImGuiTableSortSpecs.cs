@@ -1,0 +1,115 @@
+namespace welnevia.brarolin.ImGui
+{
+    using System;
+    using System.Collections.Concurrent;
+    using System.Runtime.InteropServices;
+
+    public unsafe class ImGuiTableSortSpecs : IDisposable
+    {
+        [StructLayout(LayoutKind.Sequential, Size = 16)]
+        public struct __Internal
+        {
+            public global::System.IntPtr Specs;
+
+            public int SpecsCount;
+
+            public byte SpecsDirty;
+        }
+
+        public global::System.IntPtr __Instance { get; protected set; }
+
+        protected bool __ownsNativeInstance;
+
+        internal static readonly ConcurrentDictionary<IntPtr, WeakReference<ImGuiTableSortSpecs>> NativeToManagedMap = new ConcurrentDictionary<IntPtr, WeakReference<ImGuiTableSortSpecs>>();
+
+        internal static void __RecordNativeToManagedMapping(global::System.IntPtr native, ImGuiTableSortSpecs @managed)
+        {
+            NativeToManagedMap[native] = new WeakReference<ImGuiTableSortSpecs>(@managed);
+        }
+
+        internal static bool __TryGetNativeToManagedMapping(global::System.IntPtr native, out ImGuiTableSortSpecs @managed)
+        {
+            @managed = default;
+            return NativeToManagedMap.TryGetValue(native, out var __wr) && __wr.TryGetTarget(out @managed);
+        }
+
+        internal static ImGuiTableSortSpecs __CreateInstance(global::System.IntPtr native, bool skipVTables = false)
+        {
+            return new ImGuiTableSortSpecs(native.ToPointer(), skipVTables);
+        }
+
+        internal static ImGuiTableSortSpecs __GetOrCreateInstance(global::System.IntPtr native, bool saveInstance = false, bool skipVTables = false)
+        {
+            if (native == global::System.IntPtr.Zero)
+                return null;
+            if (__TryGetNativeToManagedMapping(native, out var __result0))
+                return __result0;
+            var __result1 = __CreateInstance(native, skipVTables);
+            if (saveInstance)
+                __RecordNativeToManagedMapping(native, __result1);
+            return __result1;
+        }
+
+        internal static ImGuiTableSortSpecs __CreateInstance(ImGuiTableSortSpecs.__Internal native, bool skipVTables = false)
+        {
+            return new ImGuiTableSortSpecs(native, skipVTables);
+        }
+
+        private static void* __CopyValue(ImGuiTableSortSpecs.__Internal native)
+        {
+            var ret = Marshal.AllocHGlobal(sizeof(ImGuiTableSortSpecs.__Internal));
+            *(ImGuiTableSortSpecs.__Internal*) ret = native;
+            return ret.ToPointer();
+        }
+
+        private ImGuiTableSortSpecs(ImGuiTableSortSpecs.__Internal native, bool skipVTables = false)
+            : this(__CopyValue(native), skipVTables)
+        {
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+        }
+
+        public ImGuiTableSortSpecs(void* native, bool skipVTables = false)
+        {
+            if (native == null)
+                return;
+            __Instance = new global::System.IntPtr(native);
+        }
+
+        public ImGuiTableSortSpecs()
+        {
+            __Instance = Marshal.AllocHGlobal(sizeof(ImGuiTableSortSpecs.__Internal));
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+        }
+
+        public ImGuiTableSortSpecs(ImGuiTableSortSpecs _0)
+        {
+            __Instance = Marshal.AllocHGlobal(sizeof(ImGuiTableSortSpecs.__Internal));
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+            *((ImGuiTableSortSpecs.__Internal*) __Instance) = *((ImGuiTableSortSpecs.__Internal*) _0.__Instance);
+        }
+
+        ~ImGuiTableSortSpecs()
+        {
+            Dispose(disposing: false, callNativeDtor: __ownsNativeInstance);
+        }
+
+        public void Dispose()
+        {
+            Dispose(disposing: true, callNativeDtor: __ownsNativeInstance);
+            GC.SuppressFinalize(this);
+        }
+
+        protected internal virtual void Dispose(bool disposing, bool callNativeDtor)
+        {
+            if (__Instance == IntPtr.Zero)
+                return;
+            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (__ownsNativeInstance)
+                Marshal.FreeHGlobal(__Instance);
+            __Instance = IntPtr.Zero;
+        }
+    }
+}

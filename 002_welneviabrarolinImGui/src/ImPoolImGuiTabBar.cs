@@ -1,0 +1,19 @@
+namespace welnevia.brarolin.ImGui
+{
+    using System.Runtime.InteropServices;
+
+    public unsafe class ImPoolImGuiTabBar
+    {
+        [StructLayout(LayoutKind.Sequential, Size = 40)]
+        public struct __Internal
+        {
+            public global::welnevia.brarolin.ImGui.ImVectorImGuiTabBar.__Internal Buf;
+
+            public global::welnevia.brarolin.ImGui.ImGuiStorage.__Internal Map;
+
+            public int FreeIdx;
+
+            public int AliveCount;
+        }
+    }
+}

@@ -1,0 +1,110 @@
+namespace welnevia.brarolin.ImGui
+{
+    using System;
+    using System.Collections.Concurrent;
+    using System.Runtime.InteropServices;
+
+    public unsafe class VkInstanceT : IDisposable
+    {
+        [StructLayout(LayoutKind.Sequential, Size = 0)]
+        public struct __Internal
+        {
+        }
+
+        public global::System.IntPtr __Instance { get; protected set; }
+
+        protected bool __ownsNativeInstance;
+
+        internal static readonly ConcurrentDictionary<IntPtr, WeakReference<VkInstanceT>> NativeToManagedMap = new ConcurrentDictionary<IntPtr, WeakReference<VkInstanceT>>();
+
+        internal static void __RecordNativeToManagedMapping(global::System.IntPtr native, VkInstanceT @managed)
+        {
+            NativeToManagedMap[native] = new WeakReference<VkInstanceT>(@managed);
+        }
+
+        internal static bool __TryGetNativeToManagedMapping(global::System.IntPtr native, out VkInstanceT @managed)
+        {
+            @managed = default;
+            return NativeToManagedMap.TryGetValue(native, out var __wr) && __wr.TryGetTarget(out @managed);
+        }
+
+        internal static VkInstanceT __CreateInstance(global::System.IntPtr native, bool skipVTables = false)
+        {
+            return new VkInstanceT(native.ToPointer(), skipVTables);
+        }
+
+        internal static VkInstanceT __GetOrCreateInstance(global::System.IntPtr native, bool saveInstance = false, bool skipVTables = false)
+        {
+            if (native == global::System.IntPtr.Zero)
+                return null;
+            if (__TryGetNativeToManagedMapping(native, out var __result0))
+                return __result0;
+            var __result1 = __CreateInstance(native, skipVTables);
+            if (saveInstance)
+                __RecordNativeToManagedMapping(native, __result1);
+            return __result1;
+        }
+
+        internal static VkInstanceT __CreateInstance(VkInstanceT.__Internal native, bool skipVTables = false)
+        {
+            return new VkInstanceT(native, skipVTables);
+        }
+
+        private static void* __CopyValue(VkInstanceT.__Internal native)
+        {
+            var ret = Marshal.AllocHGlobal(sizeof(VkInstanceT.__Internal));
+            *(VkInstanceT.__Internal*) ret = native;
+            return ret.ToPointer();
+        }
+
+        private VkInstanceT(VkInstanceT.__Internal native, bool skipVTables = false)
+            : this(__CopyValue(native), skipVTables)
+        {
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+        }
+
+        public VkInstanceT(void* native, bool skipVTables = false)
+        {
+            if (native == null)
+                return;
+            __Instance = new global::System.IntPtr(native);
+        }
+
+        public VkInstanceT()
+        {
+            __Instance = Marshal.AllocHGlobal(sizeof(VkInstanceT.__Internal));
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+        }
+
+        public VkInstanceT(VkInstanceT _0)
+        {
+            __Instance = Marshal.AllocHGlobal(sizeof(VkInstanceT.__Internal));
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+            *((VkInstanceT.__Internal*) __Instance) = *((VkInstanceT.__Internal*) _0.__Instance);
+        }
+
+        ~VkInstanceT()
+        {
+            Dispose(disposing: false, callNativeDtor: __ownsNativeInstance);
+        }
+
+        public void Dispose()
+        {
+            Dispose(disposing: true, callNativeDtor: __ownsNativeInstance);
+            GC.SuppressFinalize(this);
+        }
+
+        protected internal virtual void Dispose(bool disposing, bool callNativeDtor)
+        {
+            if (__Instance == IntPtr.Zero)
+                return;
+            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (__ownsNativeInstance)
+                Marshal.FreeHGlobal(__Instance);
+            __Instance = IntPtr.Zero;
+        }
+    }
+}

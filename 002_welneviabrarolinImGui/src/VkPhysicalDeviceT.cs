@@ -1,0 +1,110 @@
+namespace welnevia.brarolin.ImGui
+{
+    using System;
+    using System.Collections.Concurrent;
+    using System.Runtime.InteropServices;
+
+    public unsafe class VkPhysicalDeviceT : IDisposable
+    {
+        [StructLayout(LayoutKind.Sequential, Size = 0)]
+        public struct __Internal
+        {
+        }
+
+        public global::System.IntPtr __Instance { get; protected set; }
+
+        protected bool __ownsNativeInstance;
+
+        internal static readonly ConcurrentDictionary<IntPtr, WeakReference<VkPhysicalDeviceT>> NativeToManagedMap = new ConcurrentDictionary<IntPtr, WeakReference<VkPhysicalDeviceT>>();
+
+        internal static void __RecordNativeToManagedMapping(global::System.IntPtr native, VkPhysicalDeviceT @managed)
+        {
+            NativeToManagedMap[native] = new WeakReference<VkPhysicalDeviceT>(@managed);
+        }
+
+        internal static bool __TryGetNativeToManagedMapping(global::System.IntPtr native, out VkPhysicalDeviceT @managed)
+        {
+            @managed = default;
+            return NativeToManagedMap.TryGetValue(native, out var __wr) && __wr.TryGetTarget(out @managed);
+        }
+
+        internal static VkPhysicalDeviceT __CreateInstance(global::System.IntPtr native, bool skipVTables = false)
+        {
+            return new VkPhysicalDeviceT(native.ToPointer(), skipVTables);
+        }
+
+        internal static VkPhysicalDeviceT __GetOrCreateInstance(global::System.IntPtr native, bool saveInstance = false, bool skipVTables = false)
+        {
+            if (native == global::System.IntPtr.Zero)
+                return null;
+            if (__TryGetNativeToManagedMapping(native, out var __result0))
+                return __result0;
+            var __result1 = __CreateInstance(native, skipVTables);
+            if (saveInstance)
+                __RecordNativeToManagedMapping(native, __result1);
+            return __result1;
+        }
+
+        internal static VkPhysicalDeviceT __CreateInstance(VkPhysicalDeviceT.__Internal native, bool skipVTables = false)
+        {
+            return new VkPhysicalDeviceT(native, skipVTables);
+        }
+
+        private static void* __CopyValue(VkPhysicalDeviceT.__Internal native)
+        {
+            var ret = Marshal.AllocHGlobal(sizeof(VkPhysicalDeviceT.__Internal));
+            *(VkPhysicalDeviceT.__Internal*) ret = native;
+            return ret.ToPointer();
+        }
+
+        private VkPhysicalDeviceT(VkPhysicalDeviceT.__Internal native, bool skipVTables = false)
+            : this(__CopyValue(native), skipVTables)
+        {
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+        }
+
+        public VkPhysicalDeviceT(void* native, bool skipVTables = false)
+        {
+            if (native == null)
+                return;
+            __Instance = new global::System.IntPtr(native);
+        }
+
+        public VkPhysicalDeviceT()
+        {
+            __Instance = Marshal.AllocHGlobal(sizeof(VkPhysicalDeviceT.__Internal));
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+        }
+
+        public VkPhysicalDeviceT(VkPhysicalDeviceT _0)
+        {
+            __Instance = Marshal.AllocHGlobal(sizeof(VkPhysicalDeviceT.__Internal));
+            __ownsNativeInstance = true;
+            __RecordNativeToManagedMapping(__Instance, this);
+            *((VkPhysicalDeviceT.__Internal*) __Instance) = *((VkPhysicalDeviceT.__Internal*) _0.__Instance);
+        }
+
+        ~VkPhysicalDeviceT()
+        {
+            Dispose(disposing: false, callNativeDtor: __ownsNativeInstance);
+        }
+
+        public void Dispose()
+        {
+            Dispose(disposing: true, callNativeDtor: __ownsNativeInstance);
+            GC.SuppressFinalize(this);
+        }
+
+        protected internal virtual void Dispose(bool disposing, bool callNativeDtor)
+        {
+            if (__Instance == IntPtr.Zero)
+                return;
+            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (__ownsNativeInstance)
+                Marshal.FreeHGlobal(__Instance);
+            __Instance = IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Runtime.InteropServices;
+using welnevia.brarolin.ImGui;
+using Xunit;
+
+namespace welnevia.brarolin.Tests
+{
+    public unsafe class ImGuiWrapperTests
+    {
+        [Fact]
+        public void NewOwnsAndRecords_PointerBorrows_DisposeFreesOnlyWhatItOwns()
+        {
+            var owned = new ImVec2();
+            ((ImVec2.__Internal*) owned.__Instance)->x = 3;
+            Assert.Same(owned, ImVec2.__GetOrCreateInstance(owned.__Instance));
+            Assert.Null(ImVec2.__GetOrCreateInstance(IntPtr.Zero));
+
+            var borrowed = new ImVec2((void*) owned.__Instance);
+            Assert.Equal(owned.__Instance, borrowed.__Instance);
+            borrowed.Dispose();
+            Assert.Equal(3, ((ImVec2.__Internal*) owned.__Instance)->x);
+            owned.Dispose();
+            Assert.Equal(IntPtr.Zero, owned.__Instance);
+        }
+
+        [Fact]
+        public void Copy_CopiesTheStringsItsSourceOwns_AndSharesBorrowedOnes()
+        {
+            var borrowedName = Marshal.StringToCoTaskMemUTF8("imgui_log.txt");
+            var source = new ImGuiIO();
+            *(ImGuiIO.__Internal*) source.__Instance = default;
+            source.IniFilename = "imgui.ini";
+            ((ImGuiIO.__Internal*) source.__Instance)->LogFilename = borrowedName;
+
+            var copy = new ImGuiIO(source);
+            Assert.NotEqual(((ImGuiIO.__Internal*) source.__Instance)->IniFilename, ((ImGuiIO.__Internal*) copy.__Instance)->IniFilename);
+            Assert.Equal(borrowedName, ((ImGuiIO.__Internal*) copy.__Instance)->LogFilename);
+
+            source.Dispose();
+            Assert.Equal("imgui.ini", copy.IniFilename);
+            Assert.Equal("imgui_log.txt", copy.LogFilename);
+            copy.Dispose();
+            Marshal.FreeCoTaskMem(borrowedName);
+        }
+    }
+}
