@@ -5,6 +5,693 @@ namespace welnevia.brarolin.ImGui
 
     public unsafe partial class ImGui
     {
+        public partial struct __Internal
+        {
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igGetMousePosOnOpeningCurrentPopup")]
+            public static extern void GetMousePosOnOpeningCurrentPopup(global::System.IntPtr pOut);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igIsMouseDragging")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool IsMouseDragging(int button, float lock_threshold);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igGetMouseDragDelta")]
+            public static extern void GetMouseDragDelta(global::System.IntPtr pOut, int button, float lock_threshold);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igResetMouseDragDelta")]
+            public static extern void ResetMouseDragDelta(int button);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igGetMouseCursor")]
+            public static extern int GetMouseCursor();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igSetMouseCursor")]
+            public static extern void SetMouseCursor(int cursor_type);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igSetNextFrameWantCaptureMouse")]
+            public static extern void SetNextFrameWantCaptureMouse([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool want_capture_mouse);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igGetClipboardText")]
+            public static extern global::System.IntPtr GetClipboardText();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igSetClipboardText")]
+            public static extern void SetClipboardText([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string text);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igLoadIniSettingsFromDisk")]
+            public static extern void LoadIniSettingsFromDisk([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string ini_filename);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igLoadIniSettingsFromMemory")]
+            public static extern void LoadIniSettingsFromMemory([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string ini_data, global::System.IntPtr ini_size);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igSaveIniSettingsToDisk")]
+            public static extern void SaveIniSettingsToDisk([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string ini_filename);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igSaveIniSettingsToMemory")]
+            public static extern global::System.IntPtr SaveIniSettingsToMemory(global::System.IntPtr* out_ini_size);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDebugTextEncoding")]
+            public static extern void DebugTextEncoding([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string text);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDebugFlashStyleColor")]
+            public static extern void DebugFlashStyleColor(int idx);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDebugStartItemPicker")]
+            public static extern void DebugStartItemPicker();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDebugCheckVersionAndDataLayout")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool DebugCheckVersionAndDataLayout([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string version_str, global::System.IntPtr sz_io, global::System.IntPtr sz_style, global::System.IntPtr sz_vec2, global::System.IntPtr sz_vec4, global::System.IntPtr sz_drawvert, global::System.IntPtr sz_drawidx);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDebugLog")]
+            public static extern void DebugLog([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string fmt);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igSetAllocatorFunctions")]
+            public static extern void SetAllocatorFunctions(global::System.IntPtr alloc_func, global::System.IntPtr free_func, global::System.IntPtr user_data);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igGetAllocatorFunctions")]
+            public static extern void GetAllocatorFunctions(global::System.IntPtr p_alloc_func, global::System.IntPtr p_free_func, global::System.IntPtr* p_user_data);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igMemAlloc")]
+            public static extern global::System.IntPtr MemAlloc(global::System.IntPtr size);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igMemFree")]
+            public static extern void MemFree(global::System.IntPtr ptr);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igUpdatePlatformWindows")]
+            public static extern void UpdatePlatformWindows();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igRenderPlatformWindowsDefault")]
+            public static extern void RenderPlatformWindowsDefault(global::System.IntPtr platform_render_arg, global::System.IntPtr renderer_render_arg);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDestroyPlatformWindows")]
+            public static extern void DestroyPlatformWindows();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igFindViewportByID")]
+            public static extern global::System.IntPtr FindViewportByID(uint id);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igFindViewportByPlatformHandle")]
+            public static extern global::System.IntPtr FindViewportByPlatformHandle(global::System.IntPtr platform_handle);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTableSortSpecs_ImGuiTableSortSpecs")]
+            public static extern global::System.IntPtr ImGuiTableSortSpecsImGuiTableSortSpecs();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTableSortSpecs_destroy")]
+            public static extern void ImGuiTableSortSpecs_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTableColumnSortSpecs_ImGuiTableColumnSortSpecs")]
+            public static extern global::System.IntPtr ImGuiTableColumnSortSpecsImGuiTableColumnSortSpecs();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTableColumnSortSpecs_destroy")]
+            public static extern void ImGuiTableColumnSortSpecs_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiStyle_ImGuiStyle")]
+            public static extern global::System.IntPtr ImGuiStyleImGuiStyle();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiStyle_destroy")]
+            public static extern void ImGuiStyle_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiStyle_ScaleAllSizes")]
+            public static extern void ImGuiStyleScaleAllSizes(global::System.IntPtr self, float scale_factor);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiIO_AddKeyEvent")]
+            public static extern void ImGuiIO_AddKeyEvent(global::System.IntPtr self, global::welnevia.brarolin.ImGui.ImGuiKey key, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool down);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiIO_AddKeyAnalogEvent")]
+            public static extern void ImGuiIO_AddKeyAnalogEvent(global::System.IntPtr self, global::welnevia.brarolin.ImGui.ImGuiKey key, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool down, float v);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiIO_AddMousePosEvent")]
+            public static extern void ImGuiIO_AddMousePosEvent(global::System.IntPtr self, float x, float y);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiIO_AddMouseButtonEvent")]
+            public static extern void ImGuiIO_AddMouseButtonEvent(global::System.IntPtr self, int button, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool down);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiIO_AddMouseWheelEvent")]
+            public static extern void ImGuiIO_AddMouseWheelEvent(global::System.IntPtr self, float wheel_x, float wheel_y);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiIO_AddMouseSourceEvent")]
+            public static extern void ImGuiIO_AddMouseSourceEvent(global::System.IntPtr self, global::welnevia.brarolin.ImGui.ImGuiMouseSource source);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiIO_AddMouseViewportEvent")]
+            public static extern void ImGuiIO_AddMouseViewportEvent(global::System.IntPtr self, uint id);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiIO_AddFocusEvent")]
+            public static extern void ImGuiIO_AddFocusEvent(global::System.IntPtr self, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool focused);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiIO_AddInputCharacter")]
+            public static extern void ImGuiIO_AddInputCharacter(global::System.IntPtr self, uint c);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiIO_AddInputCharacterUTF16")]
+            public static extern void ImGuiIO_AddInputCharacterUTF16(global::System.IntPtr self, ushort c);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiIO_AddInputCharactersUTF8")]
+            public static extern void ImGuiIO_AddInputCharactersUTF8(global::System.IntPtr self, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string str);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiIO_SetKeyEventNativeData")]
+            public static extern void ImGuiIO_SetKeyEventNativeData(global::System.IntPtr self, global::welnevia.brarolin.ImGui.ImGuiKey key, int native_keycode, int native_scancode, int native_legacy_index);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiIO_SetAppAcceptingEvents")]
+            public static extern void ImGuiIO_SetAppAcceptingEvents(global::System.IntPtr self, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool accepting_events);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiIO_ClearEventsQueue")]
+            public static extern void ImGuiIO_ClearEventsQueue(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiIO_ClearInputKeys")]
+            public static extern void ImGuiIO_ClearInputKeys(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiIO_ClearInputMouse")]
+            public static extern void ImGuiIO_ClearInputMouse(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiIO_ImGuiIO")]
+            public static extern global::System.IntPtr ImGuiIO_ImGuiIO();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiIO_destroy")]
+            public static extern void ImGuiIO_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputTextCallbackData_ImGuiInputTextCallbackData")]
+            public static extern global::System.IntPtr ImGuiInputTextCallbackDataImGuiInputTextCallbackData();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputTextCallbackData_destroy")]
+            public static extern void ImGuiInputTextCallbackData_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputTextCallbackData_DeleteChars")]
+            public static extern void ImGuiInputTextCallbackDataDeleteChars(global::System.IntPtr self, int pos, int bytes_count);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputTextCallbackData_InsertChars")]
+            public static extern void ImGuiInputTextCallbackDataInsertChars(global::System.IntPtr self, int pos, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string text, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string text_end);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputTextCallbackData_SelectAll")]
+            public static extern void ImGuiInputTextCallbackDataSelectAll(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputTextCallbackData_ClearSelection")]
+            public static extern void ImGuiInputTextCallbackDataClearSelection(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputTextCallbackData_HasSelection")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool ImGuiInputTextCallbackDataHasSelection(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiWindowClass_ImGuiWindowClass")]
+            public static extern global::System.IntPtr ImGuiWindowClassImGuiWindowClass();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiWindowClass_destroy")]
+            public static extern void ImGuiWindowClass_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiPayload_ImGuiPayload")]
+            public static extern global::System.IntPtr ImGuiPayloadImGuiPayload();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiPayload_destroy")]
+            public static extern void ImGuiPayload_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiPayload_Clear")]
+            public static extern void ImGuiPayloadClear(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiPayload_IsDataType")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool ImGuiPayloadIsDataType(global::System.IntPtr self, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string type);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiPayload_IsPreview")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool ImGuiPayloadIsPreview(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiPayload_IsDelivery")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool ImGuiPayloadIsDelivery(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiOnceUponAFrame_ImGuiOnceUponAFrame")]
+            public static extern global::System.IntPtr ImGuiOnceUponAFrameImGuiOnceUponAFrame();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiOnceUponAFrame_destroy")]
+            public static extern void ImGuiOnceUponAFrame_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTextFilter_ImGuiTextFilter")]
+            public static extern global::System.IntPtr ImGuiTextFilterImGuiTextFilter([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string default_filter);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTextFilter_destroy")]
+            public static extern void ImGuiTextFilter_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTextFilter_Draw")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool ImGuiTextFilterDraw(global::System.IntPtr self, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string label, float width);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTextFilter_PassFilter")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool ImGuiTextFilterPassFilter(global::System.IntPtr self, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string text, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string text_end);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTextFilter_Build")]
+            public static extern void ImGuiTextFilterBuild(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTextFilter_Clear")]
+            public static extern void ImGuiTextFilterClear(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTextFilter_IsActive")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool ImGuiTextFilterIsActive(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTextRange_ImGuiTextRange_Nil")]
+            public static extern global::System.IntPtr ImGuiTextRangeImGuiTextRangeNil();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTextRange_destroy")]
+            public static extern void ImGuiTextRange_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTextRange_ImGuiTextRange_Str")]
+            public static extern global::System.IntPtr ImGuiTextRangeImGuiTextRangeStr([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string _b, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string _e);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTextRange_empty")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool ImGuiTextRange_empty(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTextRange_split")]
+            public static extern void ImGuiTextRange_split(global::System.IntPtr self, sbyte separator, global::System.IntPtr @out);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTextBuffer_ImGuiTextBuffer")]
+            public static extern global::System.IntPtr ImGuiTextBufferImGuiTextBuffer();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTextBuffer_destroy")]
+            public static extern void ImGuiTextBuffer_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTextBuffer_begin")]
+            public static extern global::System.IntPtr ImGuiTextBuffer_begin(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTextBuffer_end")]
+            public static extern global::System.IntPtr ImGuiTextBuffer_end(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTextBuffer_size")]
+            public static extern int ImGuiTextBuffer_size(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTextBuffer_empty")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool ImGuiTextBuffer_empty(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTextBuffer_clear")]
+            public static extern void ImGuiTextBuffer_clear(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTextBuffer_reserve")]
+            public static extern void ImGuiTextBuffer_reserve(global::System.IntPtr self, int capacity);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTextBuffer_c_str")]
+            public static extern global::System.IntPtr ImGuiTextBuffer_c_str(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTextBuffer_append")]
+            public static extern void ImGuiTextBuffer_append(global::System.IntPtr self, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string str, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string str_end);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiStoragePair_ImGuiStoragePair_Int")]
+            public static extern global::System.IntPtr ImGuiStoragePairImGuiStoragePairInt(uint _key, int _val);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiStoragePair_destroy")]
+            public static extern void ImGuiStoragePair_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiStoragePair_ImGuiStoragePair_Float")]
+            public static extern global::System.IntPtr ImGuiStoragePairImGuiStoragePairFloat(uint _key, float _val);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiStoragePair_ImGuiStoragePair_Ptr")]
+            public static extern global::System.IntPtr ImGuiStoragePairImGuiStoragePairPtr(uint _key, global::System.IntPtr _val);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiStorage_Clear")]
+            public static extern void ImGuiStorageClear(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiStorage_GetInt")]
+            public static extern int ImGuiStorageGetInt(global::System.IntPtr self, uint key, int default_val);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiStorage_SetInt")]
+            public static extern void ImGuiStorageSetInt(global::System.IntPtr self, uint key, int val);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiStorage_GetBool")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool ImGuiStorageGetBool(global::System.IntPtr self, uint key, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool default_val);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiStorage_SetBool")]
+            public static extern void ImGuiStorageSetBool(global::System.IntPtr self, uint key, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool val);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiStorage_GetFloat")]
+            public static extern float ImGuiStorageGetFloat(global::System.IntPtr self, uint key, float default_val);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiStorage_SetFloat")]
+            public static extern void ImGuiStorageSetFloat(global::System.IntPtr self, uint key, float val);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiStorage_GetVoidPtr")]
+            public static extern global::System.IntPtr ImGuiStorageGetVoidPtr(global::System.IntPtr self, uint key);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiStorage_SetVoidPtr")]
+            public static extern void ImGuiStorageSetVoidPtr(global::System.IntPtr self, uint key, global::System.IntPtr val);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiStorage_GetIntRef")]
+            public static extern global::System.IntPtr ImGuiStorageGetIntRef(global::System.IntPtr self, uint key, int default_val);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiStorage_GetBoolRef")]
+            public static extern global::System.IntPtr ImGuiStorageGetBoolRef(global::System.IntPtr self, uint key, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool default_val);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiStorage_GetFloatRef")]
+            public static extern global::System.IntPtr ImGuiStorageGetFloatRef(global::System.IntPtr self, uint key, float default_val);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiStorage_GetVoidPtrRef")]
+            public static extern global::System.IntPtr ImGuiStorageGetVoidPtrRef(global::System.IntPtr self, uint key, global::System.IntPtr default_val);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiStorage_BuildSortByKey")]
+            public static extern void ImGuiStorageBuildSortByKey(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiStorage_SetAllInt")]
+            public static extern void ImGuiStorageSetAllInt(global::System.IntPtr self, int val);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiListClipper_ImGuiListClipper")]
+            public static extern global::System.IntPtr ImGuiListClipperImGuiListClipper();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiListClipper_destroy")]
+            public static extern void ImGuiListClipper_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiListClipper_Begin")]
+            public static extern void ImGuiListClipperBegin(global::System.IntPtr self, int items_count, float items_height);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiListClipper_End")]
+            public static extern void ImGuiListClipperEnd(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiListClipper_Step")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool ImGuiListClipperStep(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiListClipper_IncludeItemByIndex")]
+            public static extern void ImGuiListClipperIncludeItemByIndex(global::System.IntPtr self, int item_index);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiListClipper_IncludeItemsByIndex")]
+            public static extern void ImGuiListClipperIncludeItemsByIndex(global::System.IntPtr self, int item_begin, int item_end);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiListClipper_SeekCursorForItem")]
+            public static extern void ImGuiListClipperSeekCursorForItem(global::System.IntPtr self, int item_index);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImColor_ImColor_Nil")]
+            public static extern global::System.IntPtr ImColorImColorNil();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImColor_destroy")]
+            public static extern void ImColor_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImColor_ImColor_Float")]
+            public static extern global::System.IntPtr ImColorImColorFloat(float r, float g, float b, float a);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImColor_ImColor_Vec4")]
+            public static extern global::System.IntPtr ImColorImColorVec4(global::welnevia.brarolin.ImGui.ImVec4.__Internal col);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImColor_ImColor_Int")]
+            public static extern global::System.IntPtr ImColorImColorInt(int r, int g, int b, int a);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImColor_ImColor_U32")]
+            public static extern global::System.IntPtr ImColorImColorU32(uint rgba);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImColor_SetHSV")]
+            public static extern void ImColorSetHSV(global::System.IntPtr self, float h, float s, float v, float a);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImColor_HSV")]
+            public static extern void ImColorHSV(global::System.IntPtr pOut, float h, float s, float v, float a);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiSelectionBasicStorage_ImGuiSelectionBasicStorage")]
+            public static extern global::System.IntPtr ImGuiSelectionBasicStorageImGuiSelectionBasicStorage();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiSelectionBasicStorage_destroy")]
+            public static extern void ImGuiSelectionBasicStorage_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiSelectionBasicStorage_ApplyRequests")]
+            public static extern void ImGuiSelectionBasicStorageApplyRequests(global::System.IntPtr self, global::System.IntPtr ms_io);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiSelectionBasicStorage_Contains")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool ImGuiSelectionBasicStorageContains(global::System.IntPtr self, uint id);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiSelectionBasicStorage_Clear")]
+            public static extern void ImGuiSelectionBasicStorageClear(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiSelectionBasicStorage_Swap")]
+            public static extern void ImGuiSelectionBasicStorageSwap(global::System.IntPtr self, global::System.IntPtr r);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiSelectionBasicStorage_SetItemSelected")]
+            public static extern void ImGuiSelectionBasicStorageSetItemSelected(global::System.IntPtr self, uint id, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool selected);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiSelectionBasicStorage_GetStorageIdFromIndex")]
+            public static extern uint ImGuiSelectionBasicStorageGetStorageIdFromIndex(global::System.IntPtr self, int idx);
+        }
+
         public static void GetMousePosOnOpeningCurrentPopup(ImVec2 pOut)
         {
             // A null pOut is sent as a zero pointer, so there is no managed guard here. The result

@@ -2,6 +2,635 @@ namespace welnevia.brarolin.ImGui
 {
     public unsafe partial class ImGui
     {
+        public partial struct __Internal
+        {
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImRect_GetBR")]
+            public static extern void ImRectGetBR(global::System.IntPtr pOut, global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImRect_Contains_Vec2")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool ImRectContainsVec2(global::System.IntPtr self, global::welnevia.brarolin.ImGui.ImVec2.__Internal p);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImRect_Contains_Rect")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool ImRectContainsRect(global::System.IntPtr self, global::System.IntPtr r);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImRect_ContainsWithPad")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool ImRectContainsWithPad(global::System.IntPtr self, global::welnevia.brarolin.ImGui.ImVec2.__Internal p, global::welnevia.brarolin.ImGui.ImVec2.__Internal pad);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImRect_Overlaps")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool ImRectOverlaps(global::System.IntPtr self, global::System.IntPtr r);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImRect_Add_Vec2")]
+            public static extern void ImRectAddVec2(global::System.IntPtr self, global::welnevia.brarolin.ImGui.ImVec2.__Internal p);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImRect_Add_Rect")]
+            public static extern void ImRectAddRect(global::System.IntPtr self, global::System.IntPtr r);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImRect_Expand_Float")]
+            public static extern void ImRectExpandFloat(global::System.IntPtr self, float amount);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImRect_Expand_Vec2")]
+            public static extern void ImRectExpandVec2(global::System.IntPtr self, global::welnevia.brarolin.ImGui.ImVec2.__Internal amount);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImRect_Translate")]
+            public static extern void ImRectTranslate(global::System.IntPtr self, global::welnevia.brarolin.ImGui.ImVec2.__Internal d);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImRect_TranslateX")]
+            public static extern void ImRectTranslateX(global::System.IntPtr self, float dx);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImRect_TranslateY")]
+            public static extern void ImRectTranslateY(global::System.IntPtr self, float dy);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImRect_ClipWith")]
+            public static extern void ImRectClipWith(global::System.IntPtr self, global::System.IntPtr r);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImRect_ClipWithFull")]
+            public static extern void ImRectClipWithFull(global::System.IntPtr self, global::System.IntPtr r);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImRect_Floor")]
+            public static extern void ImRectFloor(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImRect_IsInverted")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool ImRectIsInverted(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImRect_ToVec4")]
+            public static extern void ImRectToVec4(global::System.IntPtr pOut, global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igImBitArrayGetStorageSizeInBytes")]
+            public static extern global::System.IntPtr ImBitArrayGetStorageSizeInBytes(int bitcount);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igImBitArrayClearAllBits")]
+            public static extern void ImBitArrayClearAllBits(uint* arr, int bitcount);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igImBitArrayTestBit")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool ImBitArrayTestBit(uint* arr, int n);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igImBitArrayClearBit")]
+            public static extern void ImBitArrayClearBit(uint* arr, int n);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igImBitArraySetBit")]
+            public static extern void ImBitArraySetBit(uint* arr, int n);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igImBitArraySetBitRange")]
+            public static extern void ImBitArraySetBitRange(uint* arr, int n, int n2);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImBitVector_Create")]
+            public static extern void ImBitVectorCreate(global::System.IntPtr self, int sz);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImBitVector_Clear")]
+            public static extern void ImBitVectorClear(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImBitVector_TestBit")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool ImBitVectorTestBit(global::System.IntPtr self, int n);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImBitVector_SetBit")]
+            public static extern void ImBitVectorSetBit(global::System.IntPtr self, int n);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImBitVector_ClearBit")]
+            public static extern void ImBitVectorClearBit(global::System.IntPtr self, int n);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTextIndex_clear")]
+            public static extern void ImGuiTextIndex_clear(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTextIndex_size")]
+            public static extern int ImGuiTextIndex_size(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTextIndex_get_line_begin")]
+            public static extern global::System.IntPtr ImGuiTextIndex_get_line_begin(global::System.IntPtr self, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string @base, int n);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTextIndex_get_line_end")]
+            public static extern global::System.IntPtr ImGuiTextIndex_get_line_end(global::System.IntPtr self, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string @base, int n);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTextIndex_append")]
+            public static extern void ImGuiTextIndex_append(global::System.IntPtr self, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string @base, int old_size, int new_size);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igImLowerBound")]
+            public static extern global::System.IntPtr ImLowerBound(global::System.IntPtr in_begin, global::System.IntPtr in_end, uint key);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImDrawListSharedData_ImDrawListSharedData")]
+            public static extern global::System.IntPtr ImDrawListSharedDataImDrawListSharedData();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImDrawListSharedData_destroy")]
+            public static extern void ImDrawListSharedData_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImDrawListSharedData_SetCircleTessellationMaxError")]
+            public static extern void ImDrawListSharedDataSetCircleTessellationMaxError(global::System.IntPtr self, float max_error);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImDrawDataBuilder_ImDrawDataBuilder")]
+            public static extern global::System.IntPtr ImDrawDataBuilderImDrawDataBuilder();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImDrawDataBuilder_destroy")]
+            public static extern void ImDrawDataBuilder_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiDataVarInfo_GetVarPtr")]
+            public static extern global::System.IntPtr ImGuiDataVarInfoGetVarPtr(global::System.IntPtr arg0, global::System.IntPtr arg1);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiStyleMod_ImGuiStyleMod_Int")]
+            public static extern global::System.IntPtr ImGuiStyleModImGuiStyleModInt(int idx, int v);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiStyleMod_destroy")]
+            public static extern void ImGuiStyleMod_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiStyleMod_ImGuiStyleMod_Float")]
+            public static extern global::System.IntPtr ImGuiStyleModImGuiStyleModFloat(int idx, float v);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiStyleMod_ImGuiStyleMod_Vec2")]
+            public static extern global::System.IntPtr ImGuiStyleModImGuiStyleModVec2(int idx, global::welnevia.brarolin.ImGui.ImVec2.__Internal v);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiComboPreviewData_ImGuiComboPreviewData")]
+            public static extern global::System.IntPtr ImGuiComboPreviewDataImGuiComboPreviewData();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiComboPreviewData_destroy")]
+            public static extern void ImGuiComboPreviewData_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiMenuColumns_ImGuiMenuColumns")]
+            public static extern global::System.IntPtr ImGuiMenuColumnsImGuiMenuColumns();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiMenuColumns_destroy")]
+            public static extern void ImGuiMenuColumns_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiMenuColumns_Update")]
+            public static extern void ImGuiMenuColumnsUpdate(global::System.IntPtr self, float spacing, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool window_reappearing);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiMenuColumns_DeclColumns")]
+            public static extern float ImGuiMenuColumnsDeclColumns(global::System.IntPtr self, float w_icon, float w_label, float w_shortcut, float w_mark);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiMenuColumns_CalcNextTotalWidth")]
+            public static extern void ImGuiMenuColumnsCalcNextTotalWidth(global::System.IntPtr self, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool update_offsets);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputTextDeactivatedState_ImGuiInputTextDeactivatedState")]
+            public static extern global::System.IntPtr ImGuiInputTextDeactivatedStateImGuiInputTextDeactivatedState();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputTextDeactivatedState_destroy")]
+            public static extern void ImGuiInputTextDeactivatedState_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputTextDeactivatedState_ClearFreeMemory")]
+            public static extern void ImGuiInputTextDeactivatedStateClearFreeMemory(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputTextState_ImGuiInputTextState")]
+            public static extern global::System.IntPtr ImGuiInputTextStateImGuiInputTextState();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputTextState_destroy")]
+            public static extern void ImGuiInputTextState_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputTextState_ClearText")]
+            public static extern void ImGuiInputTextStateClearText(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputTextState_ClearFreeMemory")]
+            public static extern void ImGuiInputTextStateClearFreeMemory(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputTextState_OnKeyPressed")]
+            public static extern void ImGuiInputTextStateOnKeyPressed(global::System.IntPtr self, int key);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputTextState_OnCharPressed")]
+            public static extern void ImGuiInputTextStateOnCharPressed(global::System.IntPtr self, uint c);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputTextState_CursorAnimReset")]
+            public static extern void ImGuiInputTextStateCursorAnimReset(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputTextState_CursorClamp")]
+            public static extern void ImGuiInputTextStateCursorClamp(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputTextState_HasSelection")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool ImGuiInputTextStateHasSelection(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputTextState_ClearSelection")]
+            public static extern void ImGuiInputTextStateClearSelection(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputTextState_GetCursorPos")]
+            public static extern int ImGuiInputTextStateGetCursorPos(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputTextState_GetSelectionStart")]
+            public static extern int ImGuiInputTextStateGetSelectionStart(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputTextState_GetSelectionEnd")]
+            public static extern int ImGuiInputTextStateGetSelectionEnd(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputTextState_SelectAll")]
+            public static extern void ImGuiInputTextStateSelectAll(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputTextState_ReloadUserBufAndSelectAll")]
+            public static extern void ImGuiInputTextStateReloadUserBufAndSelectAll(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputTextState_ReloadUserBufAndKeepSelection")]
+            public static extern void ImGuiInputTextStateReloadUserBufAndKeepSelection(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputTextState_ReloadUserBufAndMoveToEnd")]
+            public static extern void ImGuiInputTextStateReloadUserBufAndMoveToEnd(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiNextWindowData_ImGuiNextWindowData")]
+            public static extern global::System.IntPtr ImGuiNextWindowDataImGuiNextWindowData();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiNextWindowData_destroy")]
+            public static extern void ImGuiNextWindowData_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiNextWindowData_ClearFlags")]
+            public static extern void ImGuiNextWindowDataClearFlags(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiNextItemData_ImGuiNextItemData")]
+            public static extern global::System.IntPtr ImGuiNextItemDataImGuiNextItemData();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiNextItemData_destroy")]
+            public static extern void ImGuiNextItemData_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiNextItemData_ClearFlags")]
+            public static extern void ImGuiNextItemDataClearFlags(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiLastItemData_ImGuiLastItemData")]
+            public static extern global::System.IntPtr ImGuiLastItemDataImGuiLastItemData();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiLastItemData_destroy")]
+            public static extern void ImGuiLastItemData_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiErrorRecoveryState_ImGuiErrorRecoveryState")]
+            public static extern global::System.IntPtr ImGuiErrorRecoveryStateImGuiErrorRecoveryState();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiErrorRecoveryState_destroy")]
+            public static extern void ImGuiErrorRecoveryState_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiPtrOrIndex_ImGuiPtrOrIndex_Ptr")]
+            public static extern global::System.IntPtr ImGuiPtrOrIndexImGuiPtrOrIndexPtr(global::System.IntPtr ptr);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiPtrOrIndex_destroy")]
+            public static extern void ImGuiPtrOrIndex_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiPtrOrIndex_ImGuiPtrOrIndex_Int")]
+            public static extern global::System.IntPtr ImGuiPtrOrIndexImGuiPtrOrIndexInt(int index);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiPopupData_ImGuiPopupData")]
+            public static extern global::System.IntPtr ImGuiPopupDataImGuiPopupData();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiPopupData_destroy")]
+            public static extern void ImGuiPopupData_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputEvent_ImGuiInputEvent")]
+            public static extern global::System.IntPtr ImGuiInputEventImGuiInputEvent();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiInputEvent_destroy")]
+            public static extern void ImGuiInputEvent_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiKeyRoutingData_ImGuiKeyRoutingData")]
+            public static extern global::System.IntPtr ImGuiKeyRoutingDataImGuiKeyRoutingData();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiKeyRoutingData_destroy")]
+            public static extern void ImGuiKeyRoutingData_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiKeyRoutingTable_ImGuiKeyRoutingTable")]
+            public static extern global::System.IntPtr ImGuiKeyRoutingTableImGuiKeyRoutingTable();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiKeyRoutingTable_destroy")]
+            public static extern void ImGuiKeyRoutingTable_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiKeyRoutingTable_Clear")]
+            public static extern void ImGuiKeyRoutingTableClear(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiKeyOwnerData_ImGuiKeyOwnerData")]
+            public static extern global::System.IntPtr ImGuiKeyOwnerDataImGuiKeyOwnerData();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiKeyOwnerData_destroy")]
+            public static extern void ImGuiKeyOwnerData_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiListClipperRange_FromIndices")]
+            public static extern void ImGuiListClipperRangeFromIndices(global::System.IntPtr __return, int min, int max);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiListClipperRange_FromPositions")]
+            public static extern void ImGuiListClipperRangeFromPositions(global::System.IntPtr __return, float y1, float y2, int off_min, int off_max);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiListClipperData_ImGuiListClipperData")]
+            public static extern global::System.IntPtr ImGuiListClipperDataImGuiListClipperData();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiListClipperData_destroy")]
+            public static extern void ImGuiListClipperData_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiListClipperData_Reset")]
+            public static extern void ImGuiListClipperDataReset(global::System.IntPtr self, global::System.IntPtr clipper);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiNavItemData_ImGuiNavItemData")]
+            public static extern global::System.IntPtr ImGuiNavItemDataImGuiNavItemData();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiNavItemData_destroy")]
+            public static extern void ImGuiNavItemData_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiNavItemData_Clear")]
+            public static extern void ImGuiNavItemDataClear(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTypingSelectState_ImGuiTypingSelectState")]
+            public static extern global::System.IntPtr ImGuiTypingSelectStateImGuiTypingSelectState();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTypingSelectState_destroy")]
+            public static extern void ImGuiTypingSelectState_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiTypingSelectState_Clear")]
+            public static extern void ImGuiTypingSelectStateClear(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiOldColumnData_ImGuiOldColumnData")]
+            public static extern global::System.IntPtr ImGuiOldColumnDataImGuiOldColumnData();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiOldColumnData_destroy")]
+            public static extern void ImGuiOldColumnData_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiOldColumns_ImGuiOldColumns")]
+            public static extern global::System.IntPtr ImGuiOldColumnsImGuiOldColumns();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiOldColumns_destroy")]
+            public static extern void ImGuiOldColumns_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiBoxSelectState_ImGuiBoxSelectState")]
+            public static extern global::System.IntPtr ImGuiBoxSelectStateImGuiBoxSelectState();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiBoxSelectState_destroy")]
+            public static extern void ImGuiBoxSelectState_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiMultiSelectTempData_ImGuiMultiSelectTempData")]
+            public static extern global::System.IntPtr ImGuiMultiSelectTempDataImGuiMultiSelectTempData();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiMultiSelectTempData_destroy")]
+            public static extern void ImGuiMultiSelectTempData_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiMultiSelectTempData_Clear")]
+            public static extern void ImGuiMultiSelectTempDataClear(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiMultiSelectTempData_ClearIO")]
+            public static extern void ImGuiMultiSelectTempDataClearIO(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiMultiSelectState_ImGuiMultiSelectState")]
+            public static extern global::System.IntPtr ImGuiMultiSelectStateImGuiMultiSelectState();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiMultiSelectState_destroy")]
+            public static extern void ImGuiMultiSelectState_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiDockNode_ImGuiDockNode")]
+            public static extern global::System.IntPtr ImGuiDockNodeImGuiDockNode(uint id);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiDockNode_destroy")]
+            public static extern void ImGuiDockNode_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiDockNode_IsRootNode")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool ImGuiDockNodeIsRootNode(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiDockNode_IsDockSpace")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool ImGuiDockNodeIsDockSpace(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiDockNode_IsFloatingNode")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool ImGuiDockNodeIsFloatingNode(global::System.IntPtr self);
+        }
+
         /// <summary>pOut is a pointer to a valid and allocated ImVec2, do NOT passing a NULL value.</summary>
         public static void ImRectGetBR(global::welnevia.brarolin.ImGui.ImVec2 pOut, global::welnevia.brarolin.ImGui.ImRect self)
         {

@@ -2,6 +2,792 @@ namespace welnevia.brarolin.ImGui;
 
 public unsafe partial class ImGui
 {
+    public partial struct __Internal
+    {
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igDestroyPlatformWindow")]
+        public static extern void DestroyPlatformWindow(global::System.IntPtr viewport);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igSetWindowViewport")]
+        public static extern void SetWindowViewport(global::System.IntPtr window, global::System.IntPtr viewport);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igSetCurrentViewport")]
+        public static extern void SetCurrentViewport(global::System.IntPtr window, global::System.IntPtr viewport);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igGetViewportPlatformMonitor")]
+        public static extern global::System.IntPtr GetViewportPlatformMonitor(global::System.IntPtr viewport);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igFindHoveredViewportFromPlatformWindowStack")]
+        public static extern global::System.IntPtr FindHoveredViewportFromPlatformWindowStack(global::welnevia.brarolin.ImGui.ImVec2.__Internal mouse_platform_pos);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igMarkIniSettingsDirty_Nil")]
+        public static extern void MarkIniSettingsDirtyNil();
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igMarkIniSettingsDirty_WindowPtr")]
+        public static extern void MarkIniSettingsDirtyWindowPtr(global::System.IntPtr window);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igClearIniSettings")]
+        public static extern void ClearIniSettings();
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igAddSettingsHandler")]
+        public static extern void AddSettingsHandler(global::System.IntPtr handler);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igRemoveSettingsHandler")]
+        public static extern void RemoveSettingsHandler([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string type_name);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igFindSettingsHandler")]
+        public static extern global::System.IntPtr FindSettingsHandler([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string type_name);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igCreateNewWindowSettings")]
+        public static extern global::System.IntPtr CreateNewWindowSettings([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string name);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igFindWindowSettingsByID")]
+        public static extern global::System.IntPtr FindWindowSettingsByID(uint id);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igFindWindowSettingsByWindow")]
+        public static extern global::System.IntPtr FindWindowSettingsByWindow(global::System.IntPtr window);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igClearWindowSettings")]
+        public static extern void ClearWindowSettings([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string name);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igLocalizeRegisterEntries")]
+        public static extern void LocalizeRegisterEntries(global::System.IntPtr entries, int count);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igLocalizeGetMsg")]
+        public static extern global::System.IntPtr LocalizeGetMsg(global::welnevia.brarolin.ImGui.ImGuiLocKey key);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igSetScrollX_WindowPtr")]
+        public static extern void SetScrollX_WindowPtr(global::System.IntPtr window, float scroll_x);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igSetScrollY_WindowPtr")]
+        public static extern void SetScrollY_WindowPtr(global::System.IntPtr window, float scroll_y);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igSetScrollFromPosX_WindowPtr")]
+        public static extern void SetScrollFromPosX_WindowPtr(global::System.IntPtr window, float local_x, float center_x_ratio);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igSetScrollFromPosY_WindowPtr")]
+        public static extern void SetScrollFromPosY_WindowPtr(global::System.IntPtr window, float local_y, float center_y_ratio);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igScrollToItem")]
+        public static extern void ScrollToItem(int flags);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igScrollToRect")]
+        public static extern void ScrollToRect(global::System.IntPtr window, global::System.IntPtr rect, int flags);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igScrollToRectEx")]
+        public static extern void ScrollToRectEx(global::System.IntPtr pOut, global::System.IntPtr window, global::System.IntPtr rect, int flags);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igScrollToBringRectIntoView")]
+        public static extern void ScrollToBringRectIntoView(global::System.IntPtr window, global::System.IntPtr rect);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igGetItemStatusFlags")]
+        public static extern int GetItemStatusFlags();
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igGetItemFlags")]
+        public static extern int GetItemFlags();
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igGetActiveID")]
+        public static extern uint GetActiveID();
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igGetFocusID")]
+        public static extern uint GetFocusID();
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igSetActiveID")]
+        public static extern void SetActiveID(uint id, global::System.IntPtr window);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igSetFocusID")]
+        public static extern void SetFocusID(uint id, global::System.IntPtr window);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igClearActiveID")]
+        public static extern void ClearActiveID();
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igGetHoveredID")]
+        public static extern uint GetHoveredID();
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igSetHoveredID")]
+        public static extern void SetHoveredID(uint id);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igKeepAliveID")]
+        public static extern void KeepAliveID(uint id);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igMarkItemEdited")]
+        public static extern void MarkItemEdited(uint id);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igPushOverrideID")]
+        public static extern void PushOverrideID(uint id);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igGetIDWithSeed_Str")]
+        public static extern uint GetIDWithSeedStr([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string str_id_begin, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string str_id_end, uint seed);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igGetIDWithSeed_Int")]
+        public static extern uint GetIDWithSeedInt(int n, uint seed);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igItemSize_Vec2")]
+        public static extern void ItemSizeVec2(global::welnevia.brarolin.ImGui.ImVec2.__Internal size, float text_baseline_y);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igItemSize_Rect")]
+        public static extern void ItemSizeRect(global::System.IntPtr bb, float text_baseline_y);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igItemAdd")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool ItemAdd(global::System.IntPtr bb, uint id, global::System.IntPtr nav_bb, int extra_flags);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igItemHoverable")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool ItemHoverable(global::System.IntPtr bb, uint id, int item_flags);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igIsWindowContentHoverable")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool IsWindowContentHoverable(global::System.IntPtr window, int flags);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igIsClippedEx")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool IsClippedEx(global::System.IntPtr bb, uint id);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igSetLastItemData")]
+        public static extern void SetLastItemData(uint item_id, int item_flags, int status_flags, global::System.IntPtr item_rect);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igCalcItemSize")]
+        public static extern void CalcItemSize(global::System.IntPtr pOut, global::welnevia.brarolin.ImGui.ImVec2.__Internal size, float default_w, float default_h);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igCalcWrapWidthForPos")]
+        public static extern float CalcWrapWidthForPos(global::welnevia.brarolin.ImGui.ImVec2.__Internal pos, float wrap_pos_x);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igPushMultiItemsWidths")]
+        public static extern void PushMultiItemsWidths(int components, float width_full);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igShrinkWidths")]
+        public static extern void ShrinkWidths(global::System.IntPtr items, int count, float width_excess);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igGetStyleVarInfo")]
+        public static extern global::System.IntPtr GetStyleVarInfo(int idx);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igBeginDisabledOverrideReenable")]
+        public static extern void BeginDisabledOverrideReenable();
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igEndDisabledOverrideReenable")]
+        public static extern void EndDisabledOverrideReenable();
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igLogBegin")]
+        public static extern void LogBegin(global::welnevia.brarolin.ImGui.ImGuiLogType flags, int auto_open_depth);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igLogToBuffer")]
+        public static extern void LogToBuffer(int auto_open_depth);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igLogRenderedText")]
+        public static extern void LogRenderedText(global::System.IntPtr ref_pos, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string text, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string text_end);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igLogSetNextTextDecoration")]
+        public static extern void LogSetNextTextDecoration([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string prefix, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string suffix);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igBeginChildEx")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool BeginChildEx([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string name, uint id, global::welnevia.brarolin.ImGui.ImVec2.__Internal size_arg, int child_flags, int window_flags);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igBeginPopupEx")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool BeginPopupEx(uint id, int extra_window_flags);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igOpenPopupEx")]
+        public static extern void OpenPopupEx(uint id, int popup_flags);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igClosePopupToLevel")]
+        public static extern void ClosePopupToLevel(int remaining, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool restore_focus_to_window_under_popup);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igClosePopupsOverWindow")]
+        public static extern void ClosePopupsOverWindow(global::System.IntPtr ref_window, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool restore_focus_to_window_under_popup);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igClosePopupsExceptModals")]
+        public static extern void ClosePopupsExceptModals();
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igIsPopupOpen_ID")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool IsPopupOpenID(uint id, int popup_flags);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igGetPopupAllowedExtentRect")]
+        public static extern void GetPopupAllowedExtentRect(global::System.IntPtr pOut, global::System.IntPtr window);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igGetTopMostPopupModal")]
+        public static extern global::System.IntPtr GetTopMostPopupModal();
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igGetTopMostAndVisiblePopupModal")]
+        public static extern global::System.IntPtr GetTopMostAndVisiblePopupModal();
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igFindBlockingModal")]
+        public static extern global::System.IntPtr FindBlockingModal(global::System.IntPtr window);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igFindBestWindowPosForPopup")]
+        public static extern void FindBestWindowPosForPopup(global::System.IntPtr pOut, global::System.IntPtr window);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igBeginTooltipEx")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool BeginTooltipEx(int tooltip_flags, int extra_window_flags);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igBeginTooltipHidden")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool BeginTooltipHidden();
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igBeginViewportSideBar")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool BeginViewportSideBar([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string name, global::System.IntPtr viewport, global::welnevia.brarolin.ImGui.ImGuiDir dir, float size, int window_flags);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igBeginMenuEx")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool BeginMenuEx([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string label, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string icon, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool enabled);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igMenuItemEx")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool MenuItemEx([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string label, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string icon, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string shortcut, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool selected, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool enabled);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igBeginComboPopup")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool BeginComboPopup(uint popup_id, global::System.IntPtr bb, int flags);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igBeginComboPreview")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool BeginComboPreview();
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igEndComboPreview")]
+        public static extern void EndComboPreview();
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igNavInitWindow")]
+        public static extern void NavInitWindow(global::System.IntPtr window, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool force_reinit);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igNavInitRequestApplyResult")]
+        public static extern void NavInitRequestApplyResult();
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igNavMoveRequestButNoResultYet")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool NavMoveRequestButNoResultYet();
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igNavMoveRequestSubmit")]
+        public static extern void NavMoveRequestSubmit(global::welnevia.brarolin.ImGui.ImGuiDir move_dir, global::welnevia.brarolin.ImGui.ImGuiDir clip_dir, int move_flags, int scroll_flags);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igNavMoveRequestForward")]
+        public static extern void NavMoveRequestForward(global::welnevia.brarolin.ImGui.ImGuiDir move_dir, global::welnevia.brarolin.ImGui.ImGuiDir clip_dir, int move_flags, int scroll_flags);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igNavMoveRequestResolveWithLastItem")]
+        public static extern void NavMoveRequestResolveWithLastItem(global::System.IntPtr result);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igNavMoveRequestResolveWithPastTreeNode")]
+        public static extern void NavMoveRequestResolveWithPastTreeNode(global::System.IntPtr result, global::System.IntPtr tree_node_data);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igNavMoveRequestCancel")]
+        public static extern void NavMoveRequestCancel();
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igNavMoveRequestApplyResult")]
+        public static extern void NavMoveRequestApplyResult();
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igNavMoveRequestTryWrapping")]
+        public static extern void NavMoveRequestTryWrapping(global::System.IntPtr window, int move_flags);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igNavHighlightActivated")]
+        public static extern void NavHighlightActivated(uint id);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igNavClearPreferredPosForAxis")]
+        public static extern void NavClearPreferredPosForAxis(global::welnevia.brarolin.ImGui.ImGuiAxis axis);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igNavRestoreHighlightAfterMove")]
+        public static extern void NavRestoreHighlightAfterMove();
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igNavUpdateCurrentWindowIsScrollPushableX")]
+        public static extern void NavUpdateCurrentWindowIsScrollPushableX();
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igSetNavWindow")]
+        public static extern void SetNavWindow(global::System.IntPtr window);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igSetNavID")]
+        public static extern void SetNavID(uint id, global::welnevia.brarolin.ImGui.ImGuiNavLayer nav_layer, uint focus_scope_id, global::System.IntPtr rect_rel);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igSetNavFocusScope")]
+        public static extern void SetNavFocusScope(uint focus_scope_id);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igFocusItem")]
+        public static extern void FocusItem();
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igActivateItemByID")]
+        public static extern void ActivateItemByID(uint id);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igIsNamedKey")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool IsNamedKey(global::welnevia.brarolin.ImGui.ImGuiKey key);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igIsNamedKeyOrMod")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool IsNamedKeyOrMod(global::welnevia.brarolin.ImGui.ImGuiKey key);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igIsLegacyKey")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool IsLegacyKey(global::welnevia.brarolin.ImGui.ImGuiKey key);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igIsKeyboardKey")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool IsKeyboardKey(global::welnevia.brarolin.ImGui.ImGuiKey key);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igIsGamepadKey")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool IsGamepadKey(global::welnevia.brarolin.ImGui.ImGuiKey key);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igIsMouseKey")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool IsMouseKey(global::welnevia.brarolin.ImGui.ImGuiKey key);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igIsAliasKey")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool IsAliasKey(global::welnevia.brarolin.ImGui.ImGuiKey key);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igIsLRModKey")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool IsLRModKey(global::welnevia.brarolin.ImGui.ImGuiKey key);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igFixupKeyChord")]
+        public static extern int FixupKeyChord(int key_chord);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igConvertSingleModFlagToKey")]
+        public static extern global::welnevia.brarolin.ImGui.ImGuiKey ConvertSingleModFlagToKey(global::welnevia.brarolin.ImGui.ImGuiKey key);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igGetKeyData_ContextPtr")]
+        public static extern global::System.IntPtr GetKeyDataContextPtr(global::System.IntPtr ctx, global::welnevia.brarolin.ImGui.ImGuiKey key);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igGetKeyData_Key")]
+        public static extern global::System.IntPtr GetKeyDataKey(global::welnevia.brarolin.ImGui.ImGuiKey key);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igGetKeyChordName")]
+        public static extern global::System.IntPtr GetKeyChordName(int key_chord);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igMouseButtonToKey")]
+        public static extern global::welnevia.brarolin.ImGui.ImGuiKey MouseButtonToKey(int button);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igIsMouseDragPastThreshold")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool IsMouseDragPastThreshold(int button, float lock_threshold);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igGetKeyMagnitude2d")]
+        public static extern void GetKeyMagnitude2d(global::System.IntPtr pOut, global::welnevia.brarolin.ImGui.ImGuiKey key_left, global::welnevia.brarolin.ImGui.ImGuiKey key_right, global::welnevia.brarolin.ImGui.ImGuiKey key_up, global::welnevia.brarolin.ImGui.ImGuiKey key_down);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igGetNavTweakPressedAmount")]
+        public static extern float GetNavTweakPressedAmount(global::welnevia.brarolin.ImGui.ImGuiAxis axis);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igCalcTypematicRepeatAmount")]
+        public static extern int CalcTypematicRepeatAmount(float t0, float t1, float repeat_delay, float repeat_rate);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igTeleportMousePos")]
+        public static extern void TeleportMousePos(global::welnevia.brarolin.ImGui.ImVec2.__Internal pos);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igSetActiveIdUsingAllKeyboardKeys")]
+        public static extern void SetActiveIdUsingAllKeyboardKeys();
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igIsActiveIdUsingNavDir")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool IsActiveIdUsingNavDir(global::welnevia.brarolin.ImGui.ImGuiDir dir);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igGetKeyOwner")]
+        public static extern uint GetKeyOwner(global::welnevia.brarolin.ImGui.ImGuiKey key);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igSetKeyOwner")]
+        public static extern void SetKeyOwner(global::welnevia.brarolin.ImGui.ImGuiKey key, uint owner_id, int flags);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igSetKeyOwnersForKeyChord")]
+        public static extern void SetKeyOwnersForKeyChord(int key, uint owner_id, int flags);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igSetItemKeyOwner_InputFlags")]
+        public static extern void SetItemKeyOwnerInputFlags(global::welnevia.brarolin.ImGui.ImGuiKey key, int flags);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igTestKeyOwner")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool TestKeyOwner(global::welnevia.brarolin.ImGui.ImGuiKey key, uint owner_id);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igGetKeyOwnerData")]
+        public static extern global::System.IntPtr GetKeyOwnerData(global::System.IntPtr ctx, global::welnevia.brarolin.ImGui.ImGuiKey key);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igIsKeyDown_ID")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool IsKeyDownID(global::welnevia.brarolin.ImGui.ImGuiKey key, uint owner_id);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igIsKeyPressed_InputFlags")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool IsKeyPressedInputFlags(global::welnevia.brarolin.ImGui.ImGuiKey key, int flags, uint owner_id);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igIsKeyReleased_ID")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool IsKeyReleasedID(global::welnevia.brarolin.ImGui.ImGuiKey key, uint owner_id);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igIsKeyChordPressed_InputFlags")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool IsKeyChordPressedInputFlags(int key_chord, int flags, uint owner_id);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igIsMouseDown_ID")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool IsMouseDownID(int button, uint owner_id);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igIsMouseClicked_InputFlags")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool IsMouseClickedInputFlags(int button, int flags, uint owner_id);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igIsMouseReleased_ID")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool IsMouseReleasedID(int button, uint owner_id);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igIsMouseDoubleClicked_ID")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool IsMouseDoubleClickedID(int button, uint owner_id);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igShortcut_ID")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool ShortcutID(int key_chord, int flags, uint owner_id);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igSetShortcutRouting")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool SetShortcutRouting(int key_chord, int flags, uint owner_id);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igTestShortcutRouting")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool TestShortcutRouting(int key_chord, uint owner_id);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igGetShortcutRoutingData")]
+        public static extern global::System.IntPtr GetShortcutRoutingData(int key_chord);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igDockContextInitialize")]
+        public static extern void DockContextInitialize(global::System.IntPtr ctx);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igDockContextShutdown")]
+        public static extern void DockContextShutdown(global::System.IntPtr ctx);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igDockContextClearNodes")]
+        public static extern void DockContextClearNodes(global::System.IntPtr ctx, uint root_id, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool clear_settings_refs);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igDockContextRebuildNodes")]
+        public static extern void DockContextRebuildNodes(global::System.IntPtr ctx);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igDockContextNewFrameUpdateUndocking")]
+        public static extern void DockContextNewFrameUpdateUndocking(global::System.IntPtr ctx);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igDockContextNewFrameUpdateDocking")]
+        public static extern void DockContextNewFrameUpdateDocking(global::System.IntPtr ctx);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igDockContextEndFrame")]
+        public static extern void DockContextEndFrame(global::System.IntPtr ctx);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igDockContextGenNodeID")]
+        public static extern uint DockContextGenNodeID(global::System.IntPtr ctx);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igDockContextQueueDock")]
+        public static extern void DockContextQueueDock(global::System.IntPtr ctx, global::System.IntPtr target, global::System.IntPtr target_node, global::System.IntPtr payload, global::welnevia.brarolin.ImGui.ImGuiDir split_dir, float split_ratio, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool split_outer);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igDockContextQueueUndockWindow")]
+        public static extern void DockContextQueueUndockWindow(global::System.IntPtr ctx, global::System.IntPtr window);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igDockContextQueueUndockNode")]
+        public static extern void DockContextQueueUndockNode(global::System.IntPtr ctx, global::System.IntPtr node);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igDockContextProcessUndockWindow")]
+        public static extern void DockContextProcessUndockWindow(global::System.IntPtr ctx, global::System.IntPtr window, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool clear_persistent_docking_ref);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igDockContextProcessUndockNode")]
+        public static extern void DockContextProcessUndockNode(global::System.IntPtr ctx, global::System.IntPtr node);
+
+        [global::System.Security.SuppressUnmanagedCodeSecurity]
+        [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+            EntryPoint = "igDockContextCalcDropPosForDocking")]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static extern bool DockContextCalcDropPosForDocking(global::System.IntPtr target, global::System.IntPtr target_node, global::System.IntPtr payload_window, global::System.IntPtr payload_node, global::welnevia.brarolin.ImGui.ImGuiDir split_dir, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool split_outer, global::System.IntPtr out_pos);
+    }
+
     /// <summary>
     /// Thin wrappers over the native internal functions. A null managed wrapper is never rejected
     /// here. It is sent as IntPtr.Zero, and the native side decides what a null pointer means.

@@ -6,6 +6,645 @@ namespace welnevia.brarolin.ImGui
 
     public unsafe partial class ImGui
     {
+        public partial struct __Internal
+        {
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDockContextFindNodeByID")]
+            public static extern global::System.IntPtr DockContextFindNodeByID(global::System.IntPtr ctx, uint id);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDockNodeWindowMenuHandler_Default")]
+            public static extern void DockNodeWindowMenuHandlerDefault(global::System.IntPtr ctx, global::System.IntPtr node, global::System.IntPtr tab_bar);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDockNodeBeginAmendTabBar")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool DockNodeBeginAmendTabBar(global::System.IntPtr node);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDockNodeEndAmendTabBar")]
+            public static extern void DockNodeEndAmendTabBar();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDockNodeGetRootNode")]
+            public static extern global::System.IntPtr DockNodeGetRootNode(global::System.IntPtr node);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDockNodeIsInHierarchyOf")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool DockNodeIsInHierarchyOf(global::System.IntPtr node, global::System.IntPtr parent);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDockNodeGetDepth")]
+            public static extern int DockNodeGetDepth(global::System.IntPtr node);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDockNodeGetWindowMenuButtonId")]
+            public static extern uint DockNodeGetWindowMenuButtonId(global::System.IntPtr node);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igGetWindowDockNode")]
+            public static extern global::System.IntPtr GetWindowDockNode();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igGetWindowAlwaysWantOwnTabBar")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool GetWindowAlwaysWantOwnTabBar(global::System.IntPtr window);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igBeginDockableDragDropSource")]
+            public static extern void BeginDockableDragDropSource(global::System.IntPtr window);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igBeginDockableDragDropTarget")]
+            public static extern void BeginDockableDragDropTarget(global::System.IntPtr window);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igSetWindowDock")]
+            public static extern void SetWindowDock(global::System.IntPtr window, uint dock_id, int cond);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDockBuilderDockWindow")]
+            public static extern void DockBuilderDockWindow([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string window_name, uint node_id);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDockBuilderGetNode")]
+            public static extern global::System.IntPtr DockBuilderGetNode(uint node_id);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDockBuilderGetCentralNode")]
+            public static extern global::System.IntPtr DockBuilderGetCentralNode(uint node_id);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDockBuilderAddNode")]
+            public static extern uint DockBuilderAddNode(uint node_id, int flags);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDockBuilderRemoveNode")]
+            public static extern void DockBuilderRemoveNode(uint node_id);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDockBuilderRemoveNodeDockedWindows")]
+            public static extern void DockBuilderRemoveNodeDockedWindows(uint node_id, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool clear_settings_refs);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDockBuilderRemoveNodeChildNodes")]
+            public static extern void DockBuilderRemoveNodeChildNodes(uint node_id);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDockBuilderSetNodePos")]
+            public static extern void DockBuilderSetNodePos(uint node_id, global::welnevia.brarolin.ImGui.ImVec2.__Internal pos);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDockBuilderSetNodeSize")]
+            public static extern void DockBuilderSetNodeSize(uint node_id, global::welnevia.brarolin.ImGui.ImVec2.__Internal size);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDockBuilderCopyDockSpace")]
+            public static extern void DockBuilderCopyDockSpace(uint src_dockspace_id, uint dst_dockspace_id, global::System.IntPtr in_window_remap_pairs);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDockBuilderCopyNode")]
+            public static extern void DockBuilderCopyNode(uint src_node_id, uint dst_node_id, global::System.IntPtr out_node_remap_pairs);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDockBuilderCopyWindowSettings")]
+            public static extern void DockBuilderCopyWindowSettings([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string src_name, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string dst_name);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDockBuilderFinish")]
+            public static extern void DockBuilderFinish(uint node_id);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igPushFocusScope")]
+            public static extern void PushFocusScope(uint id);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igPopFocusScope")]
+            public static extern void PopFocusScope();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igGetCurrentFocusScope")]
+            public static extern uint GetCurrentFocusScope();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igIsDragDropActive")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool IsDragDropActive();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igBeginDragDropTargetCustom")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool BeginDragDropTargetCustom(global::System.IntPtr bb, uint id);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igClearDragDrop")]
+            public static extern void ClearDragDrop();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igIsDragDropPayloadBeingAccepted")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool IsDragDropPayloadBeingAccepted();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igRenderDragDropTargetRect")]
+            public static extern void RenderDragDropTargetRect(global::System.IntPtr bb, global::System.IntPtr item_clip_rect);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igGetTypingSelectRequest")]
+            public static extern global::System.IntPtr GetTypingSelectRequest(int flags);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTypingSelectFindMatch")]
+            public static extern int TypingSelectFindMatch(global::System.IntPtr req, int items_count, global::System.IntPtr get_item_name_func, global::System.IntPtr user_data, int nav_item_idx);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTypingSelectFindNextSingleCharMatch")]
+            public static extern int TypingSelectFindNextSingleCharMatch(global::System.IntPtr req, int items_count, global::System.IntPtr get_item_name_func, global::System.IntPtr user_data, int nav_item_idx);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTypingSelectFindBestLeadingMatch")]
+            public static extern int TypingSelectFindBestLeadingMatch(global::System.IntPtr req, int items_count, global::System.IntPtr get_item_name_func, global::System.IntPtr user_data);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igBeginBoxSelect")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool BeginBoxSelect(global::System.IntPtr scope_rect, global::System.IntPtr window, uint box_select_id, int ms_flags);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igEndBoxSelect")]
+            public static extern void EndBoxSelect(global::System.IntPtr scope_rect, int ms_flags);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igMultiSelectAddSetAll")]
+            public static extern void MultiSelectAddSetAll(global::System.IntPtr ms, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool selected);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igMultiSelectAddSetRange")]
+            public static extern void MultiSelectAddSetRange(global::System.IntPtr ms, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool selected, int range_dir, long first_item, long last_item);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igGetBoxSelectState")]
+            public static extern global::System.IntPtr GetBoxSelectState(uint id);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igGetMultiSelectState")]
+            public static extern global::System.IntPtr GetMultiSelectState(uint id);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igSetWindowClipRectBeforeSetChannel")]
+            public static extern void SetWindowClipRectBeforeSetChannel(global::System.IntPtr window, global::System.IntPtr clip_rect);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igBeginColumns")]
+            public static extern void BeginColumns([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string str_id, int count, int flags);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igEndColumns")]
+            public static extern void EndColumns();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igPushColumnClipRect")]
+            public static extern void PushColumnClipRect(int column_index);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igPushColumnsBackground")]
+            public static extern void PushColumnsBackground();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igPopColumnsBackground")]
+            public static extern void PopColumnsBackground();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igGetColumnsID")]
+            public static extern uint GetColumnsID([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string str_id, int count);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igFindOrCreateColumns")]
+            public static extern global::System.IntPtr FindOrCreateColumns(global::System.IntPtr window, uint id);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igGetColumnOffsetFromNorm")]
+            public static extern float GetColumnOffsetFromNorm(global::System.IntPtr columns, float offset_norm);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igGetColumnNormFromOffset")]
+            public static extern float GetColumnNormFromOffset(global::System.IntPtr columns, float offset);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableOpenContextMenu")]
+            public static extern void TableOpenContextMenu(int column_n);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableSetColumnWidth")]
+            public static extern void TableSetColumnWidth(int column_n, float width);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableSetColumnSortDirection")]
+            public static extern void TableSetColumnSortDirection(int column_n, global::welnevia.brarolin.ImGui.ImGuiSortDirection sort_direction, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool append_to_sort_specs);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableGetHoveredRow")]
+            public static extern int TableGetHoveredRow();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableGetHeaderRowHeight")]
+            public static extern float TableGetHeaderRowHeight();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableGetHeaderAngledMaxLabelWidth")]
+            public static extern float TableGetHeaderAngledMaxLabelWidth();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTablePushBackgroundChannel")]
+            public static extern void TablePushBackgroundChannel();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTablePopBackgroundChannel")]
+            public static extern void TablePopBackgroundChannel();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableAngledHeadersRowEx")]
+            public static extern void TableAngledHeadersRowEx(uint row_id, float angle, float max_label_width, global::System.IntPtr data, int data_count);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igGetCurrentTable")]
+            public static extern global::System.IntPtr GetCurrentTable();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableFindByID")]
+            public static extern global::System.IntPtr TableFindByID(uint id);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igBeginTableEx")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool BeginTableEx([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string name, uint id, int columns_count, int flags, global::welnevia.brarolin.ImGui.ImVec2.__Internal outer_size, float inner_width);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableBeginInitMemory")]
+            public static extern void TableBeginInitMemory(global::System.IntPtr table, int columns_count);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableBeginApplyRequests")]
+            public static extern void TableBeginApplyRequests(global::System.IntPtr table);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableSetupDrawChannels")]
+            public static extern void TableSetupDrawChannels(global::System.IntPtr table);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableUpdateLayout")]
+            public static extern void TableUpdateLayout(global::System.IntPtr table);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableUpdateBorders")]
+            public static extern void TableUpdateBorders(global::System.IntPtr table);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableUpdateColumnsWeightFromWidth")]
+            public static extern void TableUpdateColumnsWeightFromWidth(global::System.IntPtr table);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableDrawBorders")]
+            public static extern void TableDrawBorders(global::System.IntPtr table);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableDrawDefaultContextMenu")]
+            public static extern void TableDrawDefaultContextMenu(global::System.IntPtr table, int flags_for_section_to_display);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableBeginContextMenuPopup")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool TableBeginContextMenuPopup(global::System.IntPtr table);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableMergeDrawChannels")]
+            public static extern void TableMergeDrawChannels(global::System.IntPtr table);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableGetInstanceData")]
+            public static extern global::System.IntPtr TableGetInstanceData(global::System.IntPtr table, int instance_no);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableGetInstanceID")]
+            public static extern uint TableGetInstanceID(global::System.IntPtr table, int instance_no);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableSortSpecsSanitize")]
+            public static extern void TableSortSpecsSanitize(global::System.IntPtr table);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableSortSpecsBuild")]
+            public static extern void TableSortSpecsBuild(global::System.IntPtr table);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableGetColumnNextSortDirection")]
+            public static extern global::welnevia.brarolin.ImGui.ImGuiSortDirection TableGetColumnNextSortDirection(global::System.IntPtr column);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableFixColumnSortDirection")]
+            public static extern void TableFixColumnSortDirection(global::System.IntPtr table, global::System.IntPtr column);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableGetColumnWidthAuto")]
+            public static extern float TableGetColumnWidthAuto(global::System.IntPtr table, global::System.IntPtr column);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableBeginRow")]
+            public static extern void TableBeginRow(global::System.IntPtr table);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableEndRow")]
+            public static extern void TableEndRow(global::System.IntPtr table);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableBeginCell")]
+            public static extern void TableBeginCell(global::System.IntPtr table, int column_n);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableEndCell")]
+            public static extern void TableEndCell(global::System.IntPtr table);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableGetCellBgRect")]
+            public static extern void TableGetCellBgRect(global::System.IntPtr pOut, global::System.IntPtr table, int column_n);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableGetColumnName_TablePtr")]
+            public static extern global::System.IntPtr TableGetColumnNameTablePtr(global::System.IntPtr table, int column_n);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableGetColumnResizeID")]
+            public static extern uint TableGetColumnResizeID(global::System.IntPtr table, int column_n, int instance_no);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableCalcMaxColumnWidth")]
+            public static extern float TableCalcMaxColumnWidth(global::System.IntPtr table, int column_n);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableSetColumnWidthAutoSingle")]
+            public static extern void TableSetColumnWidthAutoSingle(global::System.IntPtr table, int column_n);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableSetColumnWidthAutoAll")]
+            public static extern void TableSetColumnWidthAutoAll(global::System.IntPtr table);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableRemove")]
+            public static extern void TableRemove(global::System.IntPtr table);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableGcCompactTransientBuffers_TablePtr")]
+            public static extern void TableGcCompactTransientBuffersTablePtr(global::System.IntPtr table);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableGcCompactTransientBuffers_TableTempDataPtr")]
+            public static extern void TableGcCompactTransientBuffersTableTempDataPtr(global::System.IntPtr table);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableGcCompactSettings")]
+            public static extern void TableGcCompactSettings();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableLoadSettings")]
+            public static extern void TableLoadSettings(global::System.IntPtr table);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableSaveSettings")]
+            public static extern void TableSaveSettings(global::System.IntPtr table);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableResetSettings")]
+            public static extern void TableResetSettings(global::System.IntPtr table);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableGetBoundSettings")]
+            public static extern global::System.IntPtr TableGetBoundSettings(global::System.IntPtr table);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableSettingsAddSettingsHandler")]
+            public static extern void TableSettingsAddSettingsHandler();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableSettingsCreate")]
+            public static extern global::System.IntPtr TableSettingsCreate(uint id, int columns_count);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTableSettingsFindByID")]
+            public static extern global::System.IntPtr TableSettingsFindByID(uint id);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igGetCurrentTabBar")]
+            public static extern global::System.IntPtr GetCurrentTabBar();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igBeginTabBarEx")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool BeginTabBarEx(global::System.IntPtr tab_bar, global::System.IntPtr bb, int flags);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTabBarFindTabByID")]
+            public static extern global::System.IntPtr TabBarFindTabByID(global::System.IntPtr tab_bar, uint tab_id);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTabBarFindTabByOrder")]
+            public static extern global::System.IntPtr TabBarFindTabByOrder(global::System.IntPtr tab_bar, int order);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTabBarFindMostRecentlySelectedTabForActiveWindow")]
+            public static extern global::System.IntPtr TabBarFindMostRecentlySelectedTabForActiveWindow(global::System.IntPtr tab_bar);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTabBarGetCurrentTab")]
+            public static extern global::System.IntPtr TabBarGetCurrentTab(global::System.IntPtr tab_bar);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTabBarGetTabOrder")]
+            public static extern int TabBarGetTabOrder(global::System.IntPtr tab_bar, global::System.IntPtr tab);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTabBarGetTabName")]
+            public static extern global::System.IntPtr TabBarGetTabName(global::System.IntPtr tab_bar, global::System.IntPtr tab);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTabBarAddTab")]
+            public static extern void TabBarAddTab(global::System.IntPtr tab_bar, int tab_flags, global::System.IntPtr window);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTabBarRemoveTab")]
+            public static extern void TabBarRemoveTab(global::System.IntPtr tab_bar, uint tab_id);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTabBarCloseTab")]
+            public static extern void TabBarCloseTab(global::System.IntPtr tab_bar, global::System.IntPtr tab);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTabBarQueueFocus_TabItemPtr")]
+            public static extern void TabBarQueueFocusTabItemPtr(global::System.IntPtr tab_bar, global::System.IntPtr tab);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTabBarQueueFocus_Str")]
+            public static extern void TabBarQueueFocusStr(global::System.IntPtr tab_bar, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string tab_name);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTabBarQueueReorder")]
+            public static extern void TabBarQueueReorder(global::System.IntPtr tab_bar, global::System.IntPtr tab, int offset);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTabBarQueueReorderFromMousePos")]
+            public static extern void TabBarQueueReorderFromMousePos(global::System.IntPtr tab_bar, global::System.IntPtr tab, global::welnevia.brarolin.ImGui.ImVec2.__Internal mouse_pos);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTabBarProcessReorder")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool TabBarProcessReorder(global::System.IntPtr tab_bar);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTabItemCalcSize_Str")]
+            public static extern void TabItemCalcSizeStr(global::System.IntPtr pOut, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string label, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool has_close_button_or_unsaved_marker);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTabItemCalcSize_WindowPtr")]
+            public static extern void TabItemCalcSizeWindowPtr(global::System.IntPtr pOut, global::System.IntPtr window);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igTabItemBackground")]
+            public static extern void TabItemBackground(global::System.IntPtr draw_list, global::System.IntPtr bb, int flags, uint col);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igRenderText")]
+            public static extern void RenderText(global::welnevia.brarolin.ImGui.ImVec2.__Internal pos, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string text, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string text_end, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool hide_text_after_hash);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igRenderTextWrapped")]
+            public static extern void RenderTextWrapped(global::welnevia.brarolin.ImGui.ImVec2.__Internal pos, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string text, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string text_end, float wrap_width);
+        }
+
         public static ImGuiDockNode DockContextFindNodeByID(global::welnevia.brarolin.ImGui.ImGuiContext ctx, uint id)
         {
             // A null ctx becomes a zero pointer instead of throwing. The result is wrapped with

@@ -5,6 +5,249 @@ namespace welnevia.brarolin.ImGui
 
     public unsafe partial class ImGui
     {
+        public partial struct __Internal
+        {
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDebugNodeWindowSettings")]
+            public static extern void DebugNodeWindowSettings(global::System.IntPtr settings);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDebugNodeWindowsList")]
+            public static extern void DebugNodeWindowsList(global::System.IntPtr windows, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string label);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDebugNodeWindowsListByBeginStackParent")]
+            public static extern void DebugNodeWindowsListByBeginStackParent(global::System.IntPtr windows, int windows_size, global::System.IntPtr parent_in_begin_stack);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDebugNodeViewport")]
+            public static extern void DebugNodeViewport(global::System.IntPtr viewport);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDebugNodePlatformMonitor")]
+            public static extern void DebugNodePlatformMonitor(global::System.IntPtr monitor, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string label, int idx);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDebugRenderKeyboardPreview")]
+            public static extern void DebugRenderKeyboardPreview(global::System.IntPtr draw_list);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igDebugRenderViewportThumbnail")]
+            public static extern void DebugRenderViewportThumbnail(global::System.IntPtr draw_list, global::System.IntPtr viewport, global::System.IntPtr bb);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igImFontAtlasGetBuilderForStbTruetype")]
+            public static extern global::System.IntPtr ImFontAtlasGetBuilderForStbTruetype();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igImFontAtlasUpdateConfigDataPointers")]
+            public static extern void ImFontAtlasUpdateConfigDataPointers(global::System.IntPtr arg0);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igImFontAtlasBuildInit")]
+            public static extern void ImFontAtlasBuildInit(global::System.IntPtr atlas);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igImFontAtlasBuildSetupFont")]
+            public static extern void ImFontAtlasBuildSetupFont(global::System.IntPtr atlas, global::System.IntPtr font, global::System.IntPtr src, float ascent, float descent);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igImFontAtlasBuildPackCustomRects")]
+            public static extern void ImFontAtlasBuildPackCustomRects(global::System.IntPtr atlas, global::System.IntPtr stbrp_context_opaque);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igImFontAtlasBuildFinish")]
+            public static extern void ImFontAtlasBuildFinish(global::System.IntPtr atlas);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igImFontAtlasBuildRender8bppRectFromString")]
+            public static extern void ImFontAtlasBuildRender8bppRectFromString(global::System.IntPtr atlas, int x, int y, int w, int h, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string in_str, sbyte in_marker_char, byte in_marker_pixel_value);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igImFontAtlasBuildRender32bppRectFromString")]
+            public static extern void ImFontAtlasBuildRender32bppRectFromString(global::System.IntPtr atlas, int x, int y, int w, int h, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string in_str, sbyte in_marker_char, uint in_marker_pixel_value);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igImFontAtlasBuildMultiplyCalcLookupTable")]
+            public static extern void ImFontAtlasBuildMultiplyCalcLookupTable(byte[] out_table, float in_multiply_factor);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igImFontAtlasBuildMultiplyRectAlpha8")]
+            public static extern void ImFontAtlasBuildMultiplyRectAlpha8(byte[] table, byte* pixels, int x, int y, int w, int h, int stride);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igLogText")]
+            public static extern void LogText([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string fmt);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igGET_FLT_MAX")]
+            public static extern float GET_FLT_MAX();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "igGET_FLT_MIN")]
+            public static extern float GET_FLT_MIN();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImVector_ImWchar_create")]
+            public static extern global::System.IntPtr ImVectorImWchar_create();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImVector_ImWchar_destroy")]
+            public static extern void ImVectorImWchar_destroy(global::System.IntPtr self);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImVector_ImWchar_Init")]
+            public static extern void ImVectorImWcharInit(global::System.IntPtr p);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImVector_ImWchar_UnInit")]
+            public static extern void ImVectorImWcharUnInit(global::System.IntPtr p);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiPlatformIO_Set_Platform_GetWindowPos")]
+            public static extern void ImGuiPlatformIO_SetPlatformGetWindowPos(global::System.IntPtr platform_io, global::System.IntPtr user_callback);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGuiPlatformIO_Set_Platform_GetWindowSize")]
+            public static extern void ImGuiPlatformIO_SetPlatformGetWindowSize(global::System.IntPtr platform_io, global::System.IntPtr user_callback);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGui_ImplWin32_Init")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool ImGuiImplWin32Init(global::System.IntPtr arg0);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGui_ImplWin32_InitForOpenGL")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool ImGuiImplWin32InitForOpenGL(global::System.IntPtr arg0);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGui_ImplWin32_Shutdown")]
+            public static extern void ImGuiImplWin32Shutdown();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGui_ImplWin32_NewFrame")]
+            public static extern void ImGuiImplWin32NewFrame();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGui_ImplWin32_EnableDpiAwareness")]
+            public static extern void ImGuiImplWin32EnableDpiAwareness();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGui_ImplWin32_GetDpiScaleForHwnd")]
+            public static extern float ImGuiImplWin32GetDpiScaleForHwnd(global::System.IntPtr arg0);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGui_ImplWin32_GetDpiScaleForMonitor")]
+            public static extern float ImGuiImplWin32GetDpiScaleForMonitor(global::System.IntPtr arg0);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGui_ImplWin32_EnableAlphaCompositing")]
+            public static extern void ImGuiImplWin32EnableAlphaCompositing(global::System.IntPtr arg0);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGui_ImplVulkan_Init")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool ImGuiImplVulkanInit(global::System.IntPtr info);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGui_ImplVulkan_Shutdown")]
+            public static extern void ImGuiImplVulkanShutdown();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGui_ImplVulkan_NewFrame")]
+            public static extern void ImGuiImplVulkanNewFrame();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGui_ImplVulkan_RenderDrawData")]
+            public static extern void ImGuiImplVulkanRenderDrawData(global::System.IntPtr draw_data, global::System.IntPtr command_buffer, global::System.IntPtr pipeline);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGui_ImplVulkan_CreateFontsTexture")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool ImGuiImplVulkanCreateFontsTexture();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGui_ImplVulkan_DestroyFontsTexture")]
+            public static extern void ImGuiImplVulkanDestroyFontsTexture();
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGui_ImplVulkan_SetMinImageCount")]
+            public static extern void ImGuiImplVulkanSetMinImageCount(uint min_image_count);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGui_ImplVulkan_AddTexture")]
+            public static extern global::System.IntPtr ImGuiImplVulkanAddTexture(global::System.IntPtr sampler, global::System.IntPtr image_view, global::welnevia.brarolin.ImGui.VkImageLayout image_layout);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGui_ImplVulkan_RemoveTexture")]
+            public static extern void ImGuiImplVulkanRemoveTexture(global::System.IntPtr descriptor_set);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGui_ImplVulkan_LoadFunctions")]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+            public static extern bool ImGuiImplVulkanLoadFunctions(global::System.IntPtr loader_func, global::System.IntPtr user_data);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGui_ImplVulkanH_CreateOrResizeWindow")]
+            public static extern void ImGuiImplVulkanH_CreateOrResizeWindow(global::System.IntPtr instance, global::System.IntPtr physical_device, global::System.IntPtr device, global::System.IntPtr wnd, uint queue_family, global::System.IntPtr allocator, int w, int h, uint min_image_count);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGui_ImplVulkanH_DestroyWindow")]
+            public static extern void ImGuiImplVulkanH_DestroyWindow(global::System.IntPtr instance, global::System.IntPtr device, global::System.IntPtr wnd, global::System.IntPtr allocator);
+
+            [global::System.Security.SuppressUnmanagedCodeSecurity]
+            [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint = "ImGui_ImplVulkanH_GetMinImageCountFromPresentMode")]
+            public static extern int ImGuiImplVulkanH_GetMinImageCountFromPresentMode(global::welnevia.brarolin.ImGui.VkPresentModeKHR present_mode);
+        }
+
         /// <summary>
         /// <para>(WIP) Settings</para>
         /// </summary>
