@@ -19,7 +19,7 @@ namespace welnevia.brarolin.ImGui
             [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint = "ImRect_Contains_Rect")]
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
-            public static extern bool ImRectContainsRect(global::System.IntPtr self, global::System.IntPtr r);
+            public static extern bool ImRectContainsRect(global::System.IntPtr self, global::welnevia.brarolin.ImGui.ImRect.__Internal r);
 
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
@@ -31,7 +31,7 @@ namespace welnevia.brarolin.ImGui
             [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint = "ImRect_Overlaps")]
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
-            public static extern bool ImRectOverlaps(global::System.IntPtr self, global::System.IntPtr r);
+            public static extern bool ImRectOverlaps(global::System.IntPtr self, global::welnevia.brarolin.ImGui.ImRect.__Internal r);
 
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
@@ -41,7 +41,7 @@ namespace welnevia.brarolin.ImGui
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint = "ImRect_Add_Rect")]
-            public static extern void ImRectAddRect(global::System.IntPtr self, global::System.IntPtr r);
+            public static extern void ImRectAddRect(global::System.IntPtr self, global::welnevia.brarolin.ImGui.ImRect.__Internal r);
 
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
@@ -71,12 +71,12 @@ namespace welnevia.brarolin.ImGui
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint = "ImRect_ClipWith")]
-            public static extern void ImRectClipWith(global::System.IntPtr self, global::System.IntPtr r);
+            public static extern void ImRectClipWith(global::System.IntPtr self, global::welnevia.brarolin.ImGui.ImRect.__Internal r);
 
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint = "ImRect_ClipWithFull")]
-            public static extern void ImRectClipWithFull(global::System.IntPtr self, global::System.IntPtr r);
+            public static extern void ImRectClipWithFull(global::System.IntPtr self, global::welnevia.brarolin.ImGui.ImRect.__Internal r);
 
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
@@ -661,9 +661,9 @@ namespace welnevia.brarolin.ImGui
             if (r is null)
                 throw new global::System.ArgumentNullException("r", "Cannot be null because it is passed by value.");
             var __arg1 = r.__Instance;
-            // A rectangle argument goes by address, not by value, so the native side reads the
-            // caller's rectangle directly and this wrapper makes no copy of it.
-            var __ret = __Internal.ImRectContainsRect(__arg0, __arg1);
+            // A rectangle argument goes by value, so the native side gets a copy of the caller's
+            // rectangle.
+            var __ret = __Internal.ImRectContainsRect(__arg0, *(global::welnevia.brarolin.ImGui.ImRect.__Internal*) __arg1);
             return __ret;
         }
         public static bool ImRectContainsWithPad(global::welnevia.brarolin.ImGui.ImRect self, global::welnevia.brarolin.ImGui.ImVec2 p, global::welnevia.brarolin.ImGui.ImVec2 pad)
@@ -684,7 +684,7 @@ namespace welnevia.brarolin.ImGui
             if (r is null)
                 throw new global::System.ArgumentNullException("r", "Cannot be null because it is passed by value.");
             var __arg1 = r.__Instance;
-            var __ret = __Internal.ImRectOverlaps(__arg0, __arg1);
+            var __ret = __Internal.ImRectOverlaps(__arg0, *(global::welnevia.brarolin.ImGui.ImRect.__Internal*) __arg1);
             return __ret;
         }
         public static void ImRectAddVec2(global::welnevia.brarolin.ImGui.ImRect self, global::welnevia.brarolin.ImGui.ImVec2 p)
@@ -701,7 +701,7 @@ namespace welnevia.brarolin.ImGui
             if (r is null)
                 throw new global::System.ArgumentNullException("r", "Cannot be null because it is passed by value.");
             var __arg1 = r.__Instance;
-            __Internal.ImRectAddRect(__arg0, __arg1);
+            __Internal.ImRectAddRect(__arg0, *(global::welnevia.brarolin.ImGui.ImRect.__Internal*) __arg1);
         }
         public static void ImRectExpandFloat(global::welnevia.brarolin.ImGui.ImRect self, float amount)
         {
@@ -741,7 +741,7 @@ namespace welnevia.brarolin.ImGui
             if (r is null)
                 throw new global::System.ArgumentNullException("r", "Cannot be null because it is passed by value.");
             var __arg1 = r.__Instance;
-            __Internal.ImRectClipWith(__arg0, __arg1);
+            __Internal.ImRectClipWith(__arg0, *(global::welnevia.brarolin.ImGui.ImRect.__Internal*) __arg1);
         }
         /// <summary>Full version, ensure both points are fully clipped.</summary>
         public static void ImRectClipWithFull(global::welnevia.brarolin.ImGui.ImRect self, global::welnevia.brarolin.ImGui.ImRect r)
@@ -750,7 +750,7 @@ namespace welnevia.brarolin.ImGui
             if (r is null)
                 throw new global::System.ArgumentNullException("r", "Cannot be null because it is passed by value.");
             var __arg1 = r.__Instance;
-            __Internal.ImRectClipWithFull(__arg0, __arg1);
+            __Internal.ImRectClipWithFull(__arg0, *(global::welnevia.brarolin.ImGui.ImRect.__Internal*) __arg1);
         }
         public static void ImRectFloor(global::welnevia.brarolin.ImGui.ImRect self)
         {

@@ -117,17 +117,17 @@ public unsafe partial class ImGui
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
             EntryPoint = "igScrollToRect")]
-        public static extern void ScrollToRect(global::System.IntPtr window, global::System.IntPtr rect, int flags);
+        public static extern void ScrollToRect(global::System.IntPtr window, global::welnevia.brarolin.ImGui.ImRect.__Internal rect, int flags);
 
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
             EntryPoint = "igScrollToRectEx")]
-        public static extern void ScrollToRectEx(global::System.IntPtr pOut, global::System.IntPtr window, global::System.IntPtr rect, int flags);
+        public static extern void ScrollToRectEx(global::System.IntPtr pOut, global::System.IntPtr window, global::welnevia.brarolin.ImGui.ImRect.__Internal rect, int flags);
 
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
             EntryPoint = "igScrollToBringRectIntoView")]
-        public static extern void ScrollToBringRectIntoView(global::System.IntPtr window, global::System.IntPtr rect);
+        public static extern void ScrollToBringRectIntoView(global::System.IntPtr window, global::welnevia.brarolin.ImGui.ImRect.__Internal rect);
 
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
@@ -207,19 +207,19 @@ public unsafe partial class ImGui
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
             EntryPoint = "igItemSize_Rect")]
-        public static extern void ItemSizeRect(global::System.IntPtr bb, float text_baseline_y);
+        public static extern void ItemSizeRect(global::welnevia.brarolin.ImGui.ImRect.__Internal bb, float text_baseline_y);
 
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
             EntryPoint = "igItemAdd")]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
-        public static extern bool ItemAdd(global::System.IntPtr bb, uint id, global::System.IntPtr nav_bb, int extra_flags);
+        public static extern bool ItemAdd(global::welnevia.brarolin.ImGui.ImRect.__Internal bb, uint id, global::System.IntPtr nav_bb, int extra_flags);
 
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
             EntryPoint = "igItemHoverable")]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
-        public static extern bool ItemHoverable(global::System.IntPtr bb, uint id, int item_flags);
+        public static extern bool ItemHoverable(global::welnevia.brarolin.ImGui.ImRect.__Internal bb, uint id, int item_flags);
 
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
@@ -231,12 +231,12 @@ public unsafe partial class ImGui
         [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
             EntryPoint = "igIsClippedEx")]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
-        public static extern bool IsClippedEx(global::System.IntPtr bb, uint id);
+        public static extern bool IsClippedEx(global::welnevia.brarolin.ImGui.ImRect.__Internal bb, uint id);
 
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
             EntryPoint = "igSetLastItemData")]
-        public static extern void SetLastItemData(uint item_id, int item_flags, int status_flags, global::System.IntPtr item_rect);
+        public static extern void SetLastItemData(uint item_id, int item_flags, int status_flags, global::welnevia.brarolin.ImGui.ImRect.__Internal item_rect);
 
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
@@ -390,7 +390,7 @@ public unsafe partial class ImGui
         [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
             EntryPoint = "igBeginComboPopup")]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
-        public static extern bool BeginComboPopup(uint popup_id, global::System.IntPtr bb, int flags);
+        public static extern bool BeginComboPopup(uint popup_id, global::welnevia.brarolin.ImGui.ImRect.__Internal bb, int flags);
 
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
@@ -482,7 +482,7 @@ public unsafe partial class ImGui
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
             EntryPoint = "igSetNavID")]
-        public static extern void SetNavID(uint id, global::welnevia.brarolin.ImGui.ImGuiNavLayer nav_layer, uint focus_scope_id, global::System.IntPtr rect_rel);
+        public static extern void SetNavID(uint id, global::welnevia.brarolin.ImGui.ImGuiNavLayer nav_layer, uint focus_scope_id, global::welnevia.brarolin.ImGui.ImRect.__Internal rect_rel);
 
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
@@ -930,10 +930,10 @@ public unsafe partial class ImGui
         // native call is made.
         if (ReferenceEquals(rect, null))
             throw new global::System.ArgumentNullException("rect", "Cannot be null because it is passed by value.");
-        // ImRect is handed over as its native instance pointer, not as a copied struct. The null
-        // guard still applies because the native parameter is read as a value.
+        // ImRect is handed over as a struct copied out of its native instance, which is why a
+        // null rect has to be refused.
         var __arg1 = rect.__Instance;
-        __Internal.ScrollToRect(__arg0, __arg1, flags);
+        __Internal.ScrollToRect(__arg0, *(global::welnevia.brarolin.ImGui.ImRect.__Internal*) __arg1, flags);
     }
 
     public static void ScrollToRectEx(welnevia.brarolin.ImGui.ImVec2? pOut, welnevia.brarolin.ImGui.ImGuiWindow? window, welnevia.brarolin.ImGui.ImRect? rect, int flags)
@@ -946,7 +946,7 @@ public unsafe partial class ImGui
             throw new global::System.ArgumentNullException("rect", "Cannot be null because it is passed by value.");
         // The guard above runs first, so __arg2 is never taken from a null rect.
         var __arg2 = rect.__Instance;
-        __Internal.ScrollToRectEx(__arg0, __arg1, __arg2, flags);
+        __Internal.ScrollToRectEx(__arg0, __arg1, *(global::welnevia.brarolin.ImGui.ImRect.__Internal*) __arg2, flags);
     }
 
     public static void ScrollToBringRectIntoView(welnevia.brarolin.ImGui.ImGuiWindow? window, welnevia.brarolin.ImGui.ImRect? rect)
@@ -955,7 +955,7 @@ public unsafe partial class ImGui
         if (ReferenceEquals(rect, null))
             throw new global::System.ArgumentNullException("rect", "Cannot be null because it is passed by value.");
         var __arg1 = rect.__Instance;
-        __Internal.ScrollToBringRectIntoView(__arg0, __arg1);
+        __Internal.ScrollToBringRectIntoView(__arg0, *(global::welnevia.brarolin.ImGui.ImRect.__Internal*) __arg1);
     }
 
     public static int GetItemStatusFlags()
@@ -1043,7 +1043,7 @@ public unsafe partial class ImGui
     {
         if (ReferenceEquals(bb, null))
             throw new global::System.ArgumentNullException("bb", "Cannot be null because it is passed by value.");
-        __Internal.ItemSizeRect(bb.__Instance, text_baseline_y);
+        __Internal.ItemSizeRect(*(global::welnevia.brarolin.ImGui.ImRect.__Internal*) bb.__Instance, text_baseline_y);
     }
 
     public static bool ItemAdd(welnevia.brarolin.ImGui.ImRect? bb, uint id, welnevia.brarolin.ImGui.ImRect? nav_bb, int extra_flags)
@@ -1053,14 +1053,14 @@ public unsafe partial class ImGui
         var __arg0 = bb.__Instance;
         // nav_bb is optional, unlike bb. A null nav_bb becomes IntPtr.Zero instead of throwing.
         var __arg2 = ReferenceEquals(nav_bb, null) ? global::System.IntPtr.Zero : nav_bb.__Instance;
-        return __Internal.ItemAdd(__arg0, id, __arg2, extra_flags);
+        return __Internal.ItemAdd(*(global::welnevia.brarolin.ImGui.ImRect.__Internal*) __arg0, id, __arg2, extra_flags);
     }
 
     public static bool ItemHoverable(welnevia.brarolin.ImGui.ImRect? bb, uint id, int item_flags)
     {
         if (ReferenceEquals(bb, null))
             throw new global::System.ArgumentNullException("bb", "Cannot be null because it is passed by value.");
-        return __Internal.ItemHoverable(bb.__Instance, id, item_flags);
+        return __Internal.ItemHoverable(*(global::welnevia.brarolin.ImGui.ImRect.__Internal*) bb.__Instance, id, item_flags);
     }
 
     public static bool IsWindowContentHoverable(welnevia.brarolin.ImGui.ImGuiWindow? window, int flags)
@@ -1072,7 +1072,7 @@ public unsafe partial class ImGui
     {
         if (ReferenceEquals(bb, null))
             throw new global::System.ArgumentNullException("bb", "Cannot be null because it is passed by value.");
-        return __Internal.IsClippedEx(bb.__Instance, id);
+        return __Internal.IsClippedEx(*(global::welnevia.brarolin.ImGui.ImRect.__Internal*) bb.__Instance, id);
     }
 
     public static void SetLastItemData(uint item_id, int in_flags, int status_flags, welnevia.brarolin.ImGui.ImRect? item_rect)
@@ -1080,7 +1080,7 @@ public unsafe partial class ImGui
         if (ReferenceEquals(item_rect, null))
             throw new global::System.ArgumentNullException("item_rect", "Cannot be null because it is passed by value.");
         var __arg3 = item_rect.__Instance;
-        __Internal.SetLastItemData(item_id, in_flags, status_flags, __arg3);
+        __Internal.SetLastItemData(item_id, in_flags, status_flags, *(global::welnevia.brarolin.ImGui.ImRect.__Internal*) __arg3);
     }
 
     public static void CalcItemSize(welnevia.brarolin.ImGui.ImVec2? pOut, welnevia.brarolin.ImGui.ImVec2? size, float default_w, float default_h)
@@ -1259,7 +1259,7 @@ public unsafe partial class ImGui
         if (ReferenceEquals(bb, null))
             throw new global::System.ArgumentNullException("bb", "Cannot be null because it is passed by value.");
         var __arg1 = bb.__Instance;
-        return __Internal.BeginComboPopup(popup_id, __arg1, flags);
+        return __Internal.BeginComboPopup(popup_id, *(global::welnevia.brarolin.ImGui.ImRect.__Internal*) __arg1, flags);
     }
 
     public static bool BeginComboPreview()
@@ -1354,8 +1354,8 @@ public unsafe partial class ImGui
         if (ReferenceEquals(rect_rel, null))
             throw new global::System.ArgumentNullException("rect_rel", "Cannot be null because it is passed by value.");
         var __arg3 = rect_rel.__Instance;
-        // rect_rel is passed as its native instance pointer after the null guard.
-        __Internal.SetNavID(id, nav_layer, focus_scope_id, __arg3);
+        // rect_rel is copied out of its native instance after the null guard.
+        __Internal.SetNavID(id, nav_layer, focus_scope_id, *(global::welnevia.brarolin.ImGui.ImRect.__Internal*) __arg3);
     }
 
     public static void SetNavFocusScope(uint focus_scope_id)

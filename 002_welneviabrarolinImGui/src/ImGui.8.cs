@@ -166,7 +166,7 @@ namespace welnevia.brarolin.ImGui
             [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint = "igBeginDragDropTargetCustom")]
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
-            public static extern bool BeginDragDropTargetCustom(global::System.IntPtr bb, uint id);
+            public static extern bool BeginDragDropTargetCustom(global::welnevia.brarolin.ImGui.ImRect.__Internal bb, uint id);
 
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
@@ -182,7 +182,7 @@ namespace welnevia.brarolin.ImGui
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint = "igRenderDragDropTargetRect")]
-            public static extern void RenderDragDropTargetRect(global::System.IntPtr bb, global::System.IntPtr item_clip_rect);
+            public static extern void RenderDragDropTargetRect(global::welnevia.brarolin.ImGui.ImRect.__Internal bb, global::welnevia.brarolin.ImGui.ImRect.__Internal item_clip_rect);
 
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
@@ -208,12 +208,12 @@ namespace welnevia.brarolin.ImGui
             [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint = "igBeginBoxSelect")]
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
-            public static extern bool BeginBoxSelect(global::System.IntPtr scope_rect, global::System.IntPtr window, uint box_select_id, int ms_flags);
+            public static extern bool BeginBoxSelect(global::welnevia.brarolin.ImGui.ImRect.__Internal scope_rect, global::System.IntPtr window, uint box_select_id, int ms_flags);
 
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint = "igEndBoxSelect")]
-            public static extern void EndBoxSelect(global::System.IntPtr scope_rect, int ms_flags);
+            public static extern void EndBoxSelect(global::welnevia.brarolin.ImGui.ImRect.__Internal scope_rect, int ms_flags);
 
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
@@ -238,7 +238,7 @@ namespace welnevia.brarolin.ImGui
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint = "igSetWindowClipRectBeforeSetChannel")]
-            public static extern void SetWindowClipRectBeforeSetChannel(global::System.IntPtr window, global::System.IntPtr clip_rect);
+            public static extern void SetWindowClipRectBeforeSetChannel(global::System.IntPtr window, global::welnevia.brarolin.ImGui.ImRect.__Internal clip_rect);
 
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
@@ -546,7 +546,7 @@ namespace welnevia.brarolin.ImGui
             [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint = "igBeginTabBarEx")]
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
-            public static extern bool BeginTabBarEx(global::System.IntPtr tab_bar, global::System.IntPtr bb, int flags);
+            public static extern bool BeginTabBarEx(global::System.IntPtr tab_bar, global::welnevia.brarolin.ImGui.ImRect.__Internal bb, int flags);
 
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
@@ -632,7 +632,7 @@ namespace welnevia.brarolin.ImGui
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint = "igTabItemBackground")]
-            public static extern void TabItemBackground(global::System.IntPtr draw_list, global::System.IntPtr bb, int flags, uint col);
+            public static extern void TabItemBackground(global::System.IntPtr draw_list, global::welnevia.brarolin.ImGui.ImRect.__Internal bb, int flags, uint col);
 
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
@@ -861,9 +861,8 @@ namespace welnevia.brarolin.ImGui
             if (ReferenceEquals(bb, null))
                 throw new global::System.ArgumentNullException("bb", "Cannot be null because it is passed by value.");
             var __arg0 = bb.__Instance;
-            // Unlike ImVec2, the ImRect is passed as its __Instance pointer and not copied. The
-            // rect must stay alive until the native call returns.
-            var __ret = __Internal.BeginDragDropTargetCustom(__arg0, id);
+            // Like ImVec2, the ImRect is copied out of its __Instance and passed by value.
+            var __ret = __Internal.BeginDragDropTargetCustom(*(global::welnevia.brarolin.ImGui.ImRect.__Internal*) __arg0, id);
             return __ret;
         }
 
@@ -886,10 +885,10 @@ namespace welnevia.brarolin.ImGui
             if (ReferenceEquals(item_clip_rect, null))
                 throw new global::System.ArgumentNullException("item_clip_rect", "Cannot be null because it is passed by value.");
             var __arg1 = item_clip_rect.__Instance;
-            // Both rects go in as pointers to managed-held native memory; both are checked for
+            // Both rects are copied out of managed-held native memory; both are checked for
             // null above, in parameter order, so a null bb throws before item_clip_rect is looked
             // at.
-            __Internal.RenderDragDropTargetRect(__arg0, __arg1);
+            __Internal.RenderDragDropTargetRect(*(global::welnevia.brarolin.ImGui.ImRect.__Internal*) __arg0, *(global::welnevia.brarolin.ImGui.ImRect.__Internal*) __arg1);
         }
 
         public static ImGuiTypingSelectRequest GetTypingSelectRequest(int flags)
@@ -938,7 +937,7 @@ namespace welnevia.brarolin.ImGui
             var __arg1 = window == null ? global::System.IntPtr.Zero : window.__Instance;
             // scope_rect is checked for null, but window is not: a null window is sent as a zero
             // pointer, and what that means is up to the native side.
-            var __ret = __Internal.BeginBoxSelect(__arg0, __arg1, box_select_id, ms_flags);
+            var __ret = __Internal.BeginBoxSelect(*(global::welnevia.brarolin.ImGui.ImRect.__Internal*) __arg0, __arg1, box_select_id, ms_flags);
             return __ret;
         }
 
@@ -949,7 +948,7 @@ namespace welnevia.brarolin.ImGui
             var __arg0 = scope_rect.__Instance;
             // EndBoxSelect is meant to close a BeginBoxSelect; pass the same scope_rect and
             // ms_flags so both ends see the same region.
-            __Internal.EndBoxSelect(__arg0, ms_flags);
+            __Internal.EndBoxSelect(*(global::welnevia.brarolin.ImGui.ImRect.__Internal*) __arg0, ms_flags);
         }
 
         public static void MultiSelectAddSetAll(global::welnevia.brarolin.ImGui.ImGuiMultiSelectTempData ms, bool selected)
@@ -988,7 +987,7 @@ namespace welnevia.brarolin.ImGui
             var __arg1 = clip_rect.__Instance;
             // The window null-check happens before the clip_rect check, but only a null clip_rect
             // throws; a null window becomes a zero pointer.
-            __Internal.SetWindowClipRectBeforeSetChannel(__arg0, __arg1);
+            __Internal.SetWindowClipRectBeforeSetChannel(__arg0, *(global::welnevia.brarolin.ImGui.ImRect.__Internal*) __arg1);
         }
 
         public static void BeginColumns(string str_id, int count, int flags)
@@ -1398,7 +1397,7 @@ namespace welnevia.brarolin.ImGui
             if (ReferenceEquals(bb, null))
                 throw new global::System.ArgumentNullException("bb", "Cannot be null because it is passed by value.");
             var __arg1 = bb.__Instance;
-            var __ret = __Internal.BeginTabBarEx(__arg0, __arg1, flags);
+            var __ret = __Internal.BeginTabBarEx(__arg0, *(global::welnevia.brarolin.ImGui.ImRect.__Internal*) __arg1, flags);
             return __ret;
         }
 
@@ -1537,9 +1536,9 @@ namespace welnevia.brarolin.ImGui
             if (ReferenceEquals(bb, null))
                 throw new global::System.ArgumentNullException("bb", "Cannot be null because it is passed by value.");
             var __arg1 = bb.__Instance;
-            // bb goes by pointer, while flags and col are forwarded as given; a null draw_list
+            // bb goes by value, while flags and col are forwarded as given; a null draw_list
             // becomes a zero pointer.
-            __Internal.TabItemBackground(__arg0, __arg1, flags, col);
+            __Internal.TabItemBackground(__arg0, *(global::welnevia.brarolin.ImGui.ImRect.__Internal*) __arg1, flags, col);
         }
 
         public static void RenderText(global::welnevia.brarolin.ImGui.ImVec2 pos, string text, string text_end, bool hide_text_after_hash)

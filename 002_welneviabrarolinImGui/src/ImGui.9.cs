@@ -40,7 +40,7 @@ namespace welnevia.brarolin.ImGui
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint = "igDebugRenderViewportThumbnail")]
-            public static extern void DebugRenderViewportThumbnail(global::System.IntPtr draw_list, global::System.IntPtr viewport, global::System.IntPtr bb);
+            public static extern void DebugRenderViewportThumbnail(global::System.IntPtr draw_list, global::System.IntPtr viewport, global::welnevia.brarolin.ImGui.ImRect.__Internal bb);
 
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
@@ -309,7 +309,7 @@ namespace welnevia.brarolin.ImGui
             if (bb is null)
                 throw new global::System.ArgumentNullException("bb", "Cannot be null because it is passed by value.");
             var __arg2 = bb.__Instance;
-            __Internal.DebugRenderViewportThumbnail(__arg0, __arg1, __arg2);
+            __Internal.DebugRenderViewportThumbnail(__arg0, __arg1, *(global::welnevia.brarolin.ImGui.ImRect.__Internal*) __arg2);
         }
 
         public static ImFontBuilderIO ImFontAtlasGetBuilderForStbTruetype()
