@@ -334,15 +334,15 @@ static ImGuiStoragePair* lower_bound(ImGuiStorage* self, ImGuiID key)
 static ImGuiStoragePair* find(ImGuiStorage* self, ImGuiID key)
 {
     ImGuiStoragePair* it = lower_bound(self, key);
-    return it && it != self->Data.Data + self->Data.Size && it->key == key ? it : NULL;
+    return it != self->Data.Data + self->Data.Size && it->key == key ? it : NULL;
 }
 
 static ImGuiStoragePair* find_or_add(ImGuiStorage* self, ImGuiID key, ImGuiStoragePair value)
 {
-    ImGuiStoragePair* it = find(self, key);
-    if (it)
+    ImGuiStoragePair* it = lower_bound(self, key);
+    int at = (int) (it - self->Data.Data);
+    if (at < self->Data.Size && it->key == key)
         return it;
-    int at = self->Data.Size ? (int) (lower_bound(self, key) - self->Data.Data) : 0;
     reserve(&self->Data, self->Data.Size + 1, sizeof(ImGuiStoragePair));
     memmove(self->Data.Data + at + 1, self->Data.Data + at, (size_t) (self->Data.Size - at) * sizeof(ImGuiStoragePair));
     self->Data.Size++;
