@@ -490,12 +490,12 @@ namespace welnevia.brarolin.ImGui
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint = "ImGuiListClipperRange_FromIndices")]
-            public static extern void ImGuiListClipperRangeFromIndices(global::System.IntPtr __return, int min, int max);
+            public static extern global::welnevia.brarolin.ImGui.ImGuiListClipperRange.__Internal ImGuiListClipperRangeFromIndices(int min, int max);
 
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint = "ImGuiListClipperRange_FromPositions")]
-            public static extern void ImGuiListClipperRangeFromPositions(global::System.IntPtr __return, float y1, float y2, int off_min, int off_max);
+            public static extern global::welnevia.brarolin.ImGui.ImGuiListClipperRange.__Internal ImGuiListClipperRangeFromPositions(float y1, float y2, int off_min, int off_max);
 
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             [global::System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
@@ -1258,20 +1258,13 @@ namespace welnevia.brarolin.ImGui
         }
         public static global::welnevia.brarolin.ImGui.ImGuiListClipperRange ImGuiListClipperRangeFromIndices(int min, int max)
         {
-            var __ret = new global::welnevia.brarolin.ImGui.ImGuiListClipperRange.__Internal();
-            // The native call fills a range struct that lives on this stack frame, so the struct
-            // must be copied into a managed instance before the method returns.
-            __Internal.ImGuiListClipperRangeFromIndices(new global::System.IntPtr(&__ret), min, max);
-            // __CreateInstance copies the stack value into a new wrapper, so the returned range
-            // does not refer to this frame's memory.
+            var __ret = __Internal.ImGuiListClipperRangeFromIndices(min, max);
+            // __CreateInstance copies the returned value into a new wrapper.
             return global::welnevia.brarolin.ImGui.ImGuiListClipperRange.__CreateInstance(__ret);
         }
         public static global::welnevia.brarolin.ImGui.ImGuiListClipperRange ImGuiListClipperRangeFromPositions(float y1, float y2, int off_min, int off_max)
         {
-            var __ret = new global::welnevia.brarolin.ImGui.ImGuiListClipperRange.__Internal();
-            // Same stack-buffer pattern as FromIndices: the native call writes the result through
-            // the address of the local struct.
-            __Internal.ImGuiListClipperRangeFromPositions(new global::System.IntPtr(&__ret), y1, y2, off_min, off_max);
+            var __ret = __Internal.ImGuiListClipperRangeFromPositions(y1, y2, off_min, off_max);
             return global::welnevia.brarolin.ImGui.ImGuiListClipperRange.__CreateInstance(__ret);
         }
         /// <summary>Temporary clipper data, buffers shared/reused between instances</summary>

@@ -155,6 +155,25 @@ namespace welnevia.brarolin.Tests
         }
 
         [Fact]
+        public void ClipperRangesAndAlphaHelpers_ComeBackFromTheirArguments()
+        {
+            using var indices = Api.ImGuiListClipperRangeFromIndices(3, 7);
+            var byIndex = *(ImGuiListClipperRange.__Internal*) indices.__Instance;
+            Assert.Equal((3, 7, 0, 0, 0), (byIndex.Min, byIndex.Max, byIndex.PosToIndexConvert, byIndex.PosToIndexOffsetMin, byIndex.PosToIndexOffsetMax));
+            using var positions = Api.ImGuiListClipperRangeFromPositions(12.7f, 96.2f, -1, 2);
+            var byPosition = *(ImGuiListClipperRange.__Internal*) positions.__Instance;
+            Assert.Equal((12, 96, 1, -1, 2), (byPosition.Min, byPosition.Max, byPosition.PosToIndexConvert, byPosition.PosToIndexOffsetMin, byPosition.PosToIndexOffsetMax));
+
+            var table = new byte[256];
+            Api.ImFontAtlasBuildMultiplyCalcLookupTable(table, 2);
+            Assert.Equal((20, 255), (table[10], table[128]));
+            var pixels = new byte[] { 1, 2, 3, 4, 5, 6, 7, 8, 200 };
+            fixed (byte* p = pixels)
+                Api.ImFontAtlasBuildMultiplyRectAlpha8(table, p, 1, 1, 2, 2, 3);
+            Assert.Equal(new byte[] { 1, 2, 3, 4, 10, 12, 7, 16, 255 }, pixels);
+        }
+
+        [Fact]
         public void NativeConstructorAndDestroy_WrapAZeroedNativeBlock()
         {
             var style = Api.ImGuiStyleImGuiStyle();
