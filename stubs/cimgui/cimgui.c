@@ -567,6 +567,35 @@ API void ImVector_ImWchar_destroy(ImVector_ImWchar* self) { release(self); free(
 API void ImVector_ImWchar_Init(ImVector_ImWchar* p) { memset(p, 0, sizeof(*p)); }
 API void ImVector_ImWchar_UnInit(ImVector_ImWchar* p) { release(p); }
 
+/* ImGuiListClipperRange: a range of item indices, or of positions converted to indices. */
+API ImGuiListClipperRange ImGuiListClipperRange_FromIndices(int min, int max)
+{
+    ImGuiListClipperRange r = { min, max, false, 0, 0 };
+    return r;
+}
+API ImGuiListClipperRange ImGuiListClipperRange_FromPositions(float y1, float y2, int off_min, int off_max)
+{
+    ImGuiListClipperRange r = { (int) y1, (int) y2, true, (signed char) off_min, (signed char) off_max };
+    return r;
+}
+
+/* Font atlas alpha helpers: a 256-entry multiply table, applied to a rectangle of alpha8 pixels. */
+API void igImFontAtlasBuildMultiplyCalcLookupTable(unsigned char out_table[256], float in_multiply_factor)
+{
+    for (int i = 0; i < 256; i++) {
+        unsigned int v = (unsigned int) (i * in_multiply_factor);
+        out_table[i] = (unsigned char) (v > 255 ? 255 : v);
+    }
+}
+API void igImFontAtlasBuildMultiplyRectAlpha8(const unsigned char table[256], unsigned char* pixels, int x, int y, int w, int h, int stride)
+{
+    for (int j = 0; j < h; j++) {
+        unsigned char* row = pixels + (y + j) * stride + x;
+        for (int i = 0; i < w; i++)
+            row[i] = table[row[i]];
+    }
+}
+
 /* Everything below needs a live context, frame, window, font atlas, renderer or OS window: it
  * does nothing and returns its empty value. A constructor returns a zeroed block of its struct's
  * size; X_destroy frees it. */
@@ -647,16 +676,6 @@ API void ImGuiLastItemData_destroy(ImGuiLastItemData* self) { free(self); }
 API ImGuiListClipperData* ImGuiListClipperData_ImGuiListClipperData(void) { return calloc(1, 40); }
 API void ImGuiListClipperData_Reset(ImGuiListClipperData* self,ImGuiListClipper* clipper) { }
 API void ImGuiListClipperData_destroy(ImGuiListClipperData* self) { free(self); }
-API ImGuiListClipperRange ImGuiListClipperRange_FromIndices(int min,int max)
-{
-    ImGuiListClipperRange r = { min, max, false, 0, 0 };
-    return r;
-}
-API ImGuiListClipperRange ImGuiListClipperRange_FromPositions(float y1,float y2,int off_min,int off_max)
-{
-    ImGuiListClipperRange r = { (int)y1, (int)y2, true, (signed char)off_min, (signed char)off_max };
-    return r;
-}
 API void ImGuiListClipper_Begin(ImGuiListClipper* self,int items_count,float items_height) { }
 API void ImGuiListClipper_End(ImGuiListClipper* self) { }
 API ImGuiListClipper* ImGuiListClipper_ImGuiListClipper(void) { return calloc(1, 48); }
@@ -885,23 +904,6 @@ API bool igGetWindowAlwaysWantOwnTabBar(ImGuiWindow* window) { return false; }
 API ImGuiDockNode* igGetWindowDockNode(void) { return NULL; }
 API void igImFontAtlasBuildFinish(ImFontAtlas* atlas) { }
 API void igImFontAtlasBuildInit(ImFontAtlas* atlas) { }
-API void igImFontAtlasBuildMultiplyCalcLookupTable(unsigned char out_table[256],float in_multiply_factor)
-{
-    for (int i = 0; i < 256; i++)
-    {
-        unsigned int v = (unsigned int)(i * in_multiply_factor);
-        out_table[i] = (unsigned char)(v > 255 ? 255 : v);
-    }
-}
-API void igImFontAtlasBuildMultiplyRectAlpha8(const unsigned char table[256],unsigned char* pixels,int x,int y,int w,int h,int stride)
-{
-    for (int j = 0; j < h; j++)
-    {
-        unsigned char* row = pixels + (y + j) * stride + x;
-        for (int i = 0; i < w; i++)
-            row[i] = table[row[i]];
-    }
-}
 API void igImFontAtlasBuildPackCustomRects(ImFontAtlas* atlas,void* stbrp_context_opaque) { }
 API void igImFontAtlasBuildRender32bppRectFromString(ImFontAtlas* atlas,int x,int y,int w,int h,const char* in_str,char in_marker_char,unsigned int in_marker_pixel_value) { }
 API void igImFontAtlasBuildRender8bppRectFromString(ImFontAtlas* atlas,int x,int y,int w,int h,const char* in_str,char in_marker_char,unsigned char in_marker_pixel_value) { }
