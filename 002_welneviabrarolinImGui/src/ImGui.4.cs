@@ -909,17 +909,29 @@ namespace welnevia.brarolin.ImGui
             public global::System.Int16 SortOrder;
 
             /// <summary>
-            /// SortDirection, IsEnabled and IsStretch all sit at offset 14, so reading any of them
-            /// returns the same whole byte, and writing one overwrites the others.
+            /// SortDirection (two bits), IsEnabled and IsStretch (one bit each) share the byte at
+            /// offset 14 as bits 0 to 3.
             /// </summary>
             [FieldOffset(14)]
-            public ImU8 SortDirection;
+            public ImU8 _SortDirection_IsEnabled_IsStretch;
 
-            [FieldOffset(14)]
-            public ImU8 IsEnabled;
+            public ImU8 SortDirection
+            {
+                get => (ImU8) (_SortDirection_IsEnabled_IsStretch & 3);
+                set => _SortDirection_IsEnabled_IsStretch = (ImU8) ((_SortDirection_IsEnabled_IsStretch & ~3) | (value & 3));
+            }
 
-            [FieldOffset(14)]
-            public ImU8 IsStretch;
+            public ImU8 IsEnabled
+            {
+                get => (ImU8) ((_SortDirection_IsEnabled_IsStretch >> 2) & 1);
+                set => _SortDirection_IsEnabled_IsStretch = (ImU8) ((_SortDirection_IsEnabled_IsStretch & ~4) | ((value & 1) << 2));
+            }
+
+            public ImU8 IsStretch
+            {
+                get => (ImU8) ((_SortDirection_IsEnabled_IsStretch >> 3) & 1);
+                set => _SortDirection_IsEnabled_IsStretch = (ImU8) ((_SortDirection_IsEnabled_IsStretch & ~8) | ((value & 1) << 3));
+            }
 
             [SuppressUnmanagedCodeSecurity]
             [DllImport("cimgui", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,

@@ -236,16 +236,16 @@ namespace welnevia.brarolin.ImGui
             public sbyte DisableInputsFrames;
 
             [FieldOffset(292)]
-            public int SetWindowPosAllowFlags;
+            public sbyte SetWindowPosAllowFlags;
 
             [FieldOffset(293)]
-            public int SetWindowSizeAllowFlags;
+            public sbyte SetWindowSizeAllowFlags;
 
             [FieldOffset(294)]
-            public int SetWindowCollapsedAllowFlags;
+            public sbyte SetWindowCollapsedAllowFlags;
 
             [FieldOffset(295)]
-            public int SetWindowDockAllowFlags;
+            public sbyte SetWindowDockAllowFlags;
 
             [FieldOffset(296)]
             public global::welnevia.brarolin.ImGui.ImVec2.__Internal SetWindowPosVal;
@@ -391,17 +391,36 @@ namespace welnevia.brarolin.ImGui
             [FieldOffset(1092)]
             public byte MemoryCompacted;
 
+            /// <summary>
+            /// The one-bit fields DockIsActive, DockNodeIsVisible, DockTabIsVisible and
+            /// DockTabWantClose share this byte as bits 0 to 3.
+            /// </summary>
             [FieldOffset(1093)]
-            public byte DockIsActive;
+            public byte _DockIsActive_DockNodeIsVisible_DockTabIsVisible_DockTabWantClose;
 
-            [FieldOffset(1093)]
-            public byte DockNodeIsVisible;
+            public byte DockIsActive
+            {
+                get => (byte) (_DockIsActive_DockNodeIsVisible_DockTabIsVisible_DockTabWantClose & 1);
+                set => _DockIsActive_DockNodeIsVisible_DockTabIsVisible_DockTabWantClose = (byte) ((_DockIsActive_DockNodeIsVisible_DockTabIsVisible_DockTabWantClose & ~1) | (value & 1));
+            }
 
-            [FieldOffset(1093)]
-            public byte DockTabIsVisible;
+            public byte DockNodeIsVisible
+            {
+                get => (byte) ((_DockIsActive_DockNodeIsVisible_DockTabIsVisible_DockTabWantClose >> 1) & 1);
+                set => _DockIsActive_DockNodeIsVisible_DockTabIsVisible_DockTabWantClose = (byte) ((_DockIsActive_DockNodeIsVisible_DockTabIsVisible_DockTabWantClose & ~2) | ((value & 1) << 1));
+            }
 
-            [FieldOffset(1093)]
-            public byte DockTabWantClose;
+            public byte DockTabIsVisible
+            {
+                get => (byte) ((_DockIsActive_DockNodeIsVisible_DockTabIsVisible_DockTabWantClose >> 2) & 1);
+                set => _DockIsActive_DockNodeIsVisible_DockTabIsVisible_DockTabWantClose = (byte) ((_DockIsActive_DockNodeIsVisible_DockTabIsVisible_DockTabWantClose & ~4) | ((value & 1) << 2));
+            }
+
+            public byte DockTabWantClose
+            {
+                get => (byte) ((_DockIsActive_DockNodeIsVisible_DockTabIsVisible_DockTabWantClose >> 3) & 1);
+                set => _DockIsActive_DockNodeIsVisible_DockTabIsVisible_DockTabWantClose = (byte) ((_DockIsActive_DockNodeIsVisible_DockTabIsVisible_DockTabWantClose & ~8) | ((value & 1) << 3));
+            }
 
             [FieldOffset(1094)]
             public short DockOrder;

@@ -42,5 +42,28 @@ namespace welnevia.brarolin.Tests
             copy.Dispose();
             Marshal.FreeCoTaskMem(borrowedName);
         }
+
+        [Fact]
+        public void BitFieldsAndByteFlags_KeepToTheirOwnBitsOfTheNativeLayout()
+        {
+            var window = new ImGuiWindow.__Internal { SetWindowPosVal = new ImVec2.__Internal { x = 5, y = 6 } };
+            window.SetWindowPosAllowFlags = 1;
+            window.SetWindowSizeAllowFlags = 2;
+            window.SetWindowCollapsedAllowFlags = 4;
+            window.SetWindowDockAllowFlags = 8;
+            window.DockIsActive = 1;
+            window.DockTabWantClose = 1;
+            var raw = (byte*) &window;
+            Assert.Equal(new byte[] { 1, 2, 4, 8 }, new ReadOnlySpan<byte>(raw + 292, 4).ToArray());
+            Assert.Equal(5, window.SetWindowPosVal.x);
+            Assert.Equal(0b1001, raw[1093]);
+            window.DockIsActive = 0;
+            Assert.Equal((0, 0, 0, 1), (window.DockIsActive, window.DockNodeIsVisible, window.DockTabIsVisible, window.DockTabWantClose));
+
+            var column = new ImGuiTableColumnSettings.__Internal { SortDirection = 2, IsEnabled = 1, IsStretch = 1 };
+            Assert.Equal(0b1110, ((byte*) &column)[14]);
+            column.IsEnabled = 0;
+            Assert.Equal((2, 0, 1), (column.SortDirection, column.IsEnabled, column.IsStretch));
+        }
     }
 }
