@@ -147,10 +147,14 @@ namespace welnevia.brarolin.ImGui {
         
         public ImDrawListSharedData()
         {
-            // The 536 bytes are uninitialized, including the pointer fields.
+            // The 536 bytes are those of a native-constructed block, which holds no memory of its
+            // own yet, so it is copied here and destroyed.
             __Instance = Marshal.AllocHGlobal(sizeof(ImDrawListSharedData.__Internal));
             __ownsNativeInstance = true;
             __RecordNativeToManagedMapping(__Instance, this);
+            var __native = global::welnevia.brarolin.ImGui.ImGui.__Internal.ImDrawListSharedDataImDrawListSharedData();
+            *((ImDrawListSharedData.__Internal*) __Instance) = *((ImDrawListSharedData.__Internal*) __native);
+            global::welnevia.brarolin.ImGui.ImGui.__Internal.ImDrawListSharedData_destroy(__native);
         }
         
         public ImDrawListSharedData(ImDrawListSharedData _0)

@@ -7,8 +7,10 @@
  * ImGuiTextBuffer, ImGuiTextRange, ImGuiTextFilter (except Draw), ImColor, GET_FLT_MAX/MIN,
  * ImVector_ImWchar, ImGuiListClipperRange_FromIndices/FromPositions and the font atlas helpers
  * ImFontAtlasBuildMultiplyCalcLookupTable and ImFontAtlasBuildMultiplyRectAlpha8. A native
- * constructor returns a zeroed block of its struct's size and X_destroy frees it. Everything else (windows, items, IO, docking, tables, fonts, backends, ...)
- * needs a live context, a renderer or an OS window: it does nothing and returns its empty value.
+ * constructor returns a zeroed block of its struct's size, ImDrawListSharedData's with its unit
+ * circle table, and X_destroy frees it. Everything else (windows, items, IO, docking, tables,
+ * fonts, backends, ...) needs a live context, a renderer or an OS window: it does nothing and
+ * returns its empty value.
  */
 #include <ctype.h>
 #include <float.h>
@@ -596,13 +598,23 @@ API void igImFontAtlasBuildMultiplyRectAlpha8(const unsigned char table[256], un
     }
 }
 
+/* ImDrawListSharedData: a zeroed block of 536 bytes whose ArcFastVtx, at byte 72, holds the 48
+ * points of the unit circle. */
+API ImDrawListSharedData* ImDrawListSharedData_ImDrawListSharedData(void)
+{
+    ImDrawListSharedData* self = calloc(1, 536);
+    ImVec2* arc = (ImVec2*) ((char*) self + 72);
+    for (int i = 0; i < 48; i++)
+        arc[i] = (ImVec2) { cosf(i * 6.28318531f / 48), sinf(i * 6.28318531f / 48) };
+    return self;
+}
+
 /* Everything below needs a live context, frame, window, font atlas, renderer or OS window: it
  * does nothing and returns its empty value. A constructor returns a zeroed block of its struct's
  * size; X_destroy frees it. */
 
 API ImDrawDataBuilder* ImDrawDataBuilder_ImDrawDataBuilder(void) { return calloc(1, 32); }
 API void ImDrawDataBuilder_destroy(ImDrawDataBuilder* self) { free(self); }
-API ImDrawListSharedData* ImDrawListSharedData_ImDrawListSharedData(void) { return calloc(1, 536); }
 API void ImDrawListSharedData_SetCircleTessellationMaxError(ImDrawListSharedData* self,float max_error) { }
 API void ImDrawListSharedData_destroy(ImDrawListSharedData* self) { free(self); }
 API ImGuiBoxSelectState* ImGuiBoxSelectState_ImGuiBoxSelectState(void) { return calloc(1, 104); }

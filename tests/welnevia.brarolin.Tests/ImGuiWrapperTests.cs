@@ -21,6 +21,11 @@ namespace welnevia.brarolin.Tests
             Assert.Equal(3, ((ImVec2.__Internal*) owned.__Instance)->x);
             owned.Dispose();
             Assert.Equal(IntPtr.Zero, owned.__Instance);
+
+            using var shared = new ImDrawListSharedData();
+            var arc = (ImVec2.__Internal*) &((ImDrawListSharedData.__Internal*) shared.__Instance)->ArcFastVtx;
+            Assert.Equal((1, 0, 1), (arc[0].x, arc[0].y, MathF.Round(arc[12].y, 5)));
+            Assert.Equal(IntPtr.Zero, ((ImDrawListSharedData.__Internal*) shared.__Instance)->Font);
         }
 
         [Fact]
