@@ -75,7 +75,7 @@ namespace welnevia.brarolin.ImGui {
         
         /// <summary>
         /// A weak map from native address to wrapper. It does not keep wrappers alive, and Dispose
-        /// removes the entry.
+        /// removes the wrapper's own entry, or a dead one.
         /// </summary>
         internal static readonly System.Collections.Concurrent.ConcurrentDictionary<IntPtr, WeakReference<ImDrawListSharedData>> NativeToManagedMap = new System.Collections.Concurrent.ConcurrentDictionary<IntPtr, WeakReference<ImDrawListSharedData>>();
         
@@ -184,7 +184,8 @@ namespace welnevia.brarolin.ImGui {
         {
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             if (__ownsNativeInstance)
                 Marshal.FreeHGlobal(__Instance);
             __Instance = IntPtr.Zero;

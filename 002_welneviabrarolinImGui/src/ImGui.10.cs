@@ -147,7 +147,8 @@ namespace welnevia.brarolin.ImGui
                 return;
             // The entry is removed before freeing, so a lookup cannot hand out a wrapper over
             // released memory.
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             // Only blocks this wrapper allocated are freed. Borrowed pointers are just detached.
             if (__ownsNativeInstance)
             {
@@ -324,7 +325,8 @@ namespace welnevia.brarolin.ImGui
         {
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             if (__ownsNativeInstance)
             {
                 Marshal.FreeHGlobal(__Instance);
@@ -469,7 +471,8 @@ namespace welnevia.brarolin.ImGui
         {
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             if (__ownsNativeInstance)
             {
                 Marshal.FreeHGlobal(__Instance);
@@ -605,7 +608,8 @@ namespace welnevia.brarolin.ImGui
         {
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             if (__ownsNativeInstance)
             {
                 Marshal.FreeHGlobal(__Instance);
@@ -797,8 +801,8 @@ namespace welnevia.brarolin.ImGui
         DXGI_FORMAT_P208 = 130,
         DXGI_FORMAT_V208 = 131,
         DXGI_FORMAT_V408 = 132,
-        DXGI_FORMAT_SAMPLER_FEEDBACK_MIN_MIP_OPAQUE = 133,
-        DXGI_FORMAT_SAMPLER_FEEDBACK_MIP_REGION_USED_OPAQUE = 134,
+        DXGI_FORMAT_SAMPLER_FEEDBACK_MIN_MIP_OPAQUE = 189,
+        DXGI_FORMAT_SAMPLER_FEEDBACK_MIP_REGION_USED_OPAQUE = 190,
         /// <summary>
         /// With -1 the enum has a 32-bit underlying range on the native side.
         /// </summary>

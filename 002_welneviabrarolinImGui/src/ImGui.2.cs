@@ -166,7 +166,8 @@ namespace welnevia.brarolin.ImGui
         {
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             if (__ownsNativeInstance)
                 Marshal.FreeHGlobal(__Instance);
             __Instance = IntPtr.Zero;
@@ -323,7 +324,8 @@ namespace welnevia.brarolin.ImGui
         {
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             if (__ownsNativeInstance)
                 Marshal.FreeHGlobal(__Instance);
             __Instance = IntPtr.Zero;
@@ -471,7 +473,8 @@ namespace welnevia.brarolin.ImGui
         {
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             if (__ownsNativeInstance)
                 Marshal.FreeHGlobal(__Instance);
             __Instance = IntPtr.Zero;
@@ -620,7 +623,8 @@ namespace welnevia.brarolin.ImGui
         {
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             if (__ownsNativeInstance)
                 Marshal.FreeHGlobal(__Instance);
             __Instance = IntPtr.Zero;
@@ -767,7 +771,8 @@ namespace welnevia.brarolin.ImGui
         {
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             if (__ownsNativeInstance)
                 Marshal.FreeHGlobal(__Instance);
             __Instance = IntPtr.Zero;
@@ -923,7 +928,8 @@ namespace welnevia.brarolin.ImGui
         {
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             if (__ownsNativeInstance)
                 Marshal.FreeHGlobal(__Instance);
             __Instance = IntPtr.Zero;

@@ -186,7 +186,8 @@ namespace welnevia.brarolin.ImGui
         {
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             if (__ownsNativeInstance)
                 Marshal.FreeHGlobal(__Instance);
             // Clearing the address is what makes later Dispose calls return early. It also turns
@@ -316,7 +317,8 @@ namespace welnevia.brarolin.ImGui
         {
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             if (__ownsNativeInstance)
                 Marshal.FreeHGlobal(__Instance);
             __Instance = IntPtr.Zero;
@@ -472,7 +474,8 @@ namespace welnevia.brarolin.ImGui
         {
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             if (__SearchBuffer_OwnsNativeMemory)
                 Marshal.FreeCoTaskMem(((global::welnevia.brarolin.ImGui.ImGuiTypingSelectRequest.__Internal*) __Instance)->SearchBuffer);
             if (__ownsNativeInstance)
@@ -616,7 +619,8 @@ namespace welnevia.brarolin.ImGui
         {
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             if (__ownsNativeInstance)
                 Marshal.FreeHGlobal(__Instance);
             __Instance = IntPtr.Zero;
@@ -744,7 +748,8 @@ namespace welnevia.brarolin.ImGui
         {
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             if (__ownsNativeInstance)
                 Marshal.FreeHGlobal(__Instance);
             __Instance = IntPtr.Zero;
@@ -873,7 +878,8 @@ namespace welnevia.brarolin.ImGui
         {
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             if (__ownsNativeInstance)
                 Marshal.FreeHGlobal(__Instance);
             __Instance = IntPtr.Zero;

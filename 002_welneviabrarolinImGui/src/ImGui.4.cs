@@ -183,7 +183,8 @@ namespace welnevia.brarolin.ImGui
         {
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             if (__ownsNativeInstance)
                 Marshal.FreeHGlobal((IntPtr) __Instance);
             __Instance = IntPtr.Zero;
@@ -570,7 +571,8 @@ namespace welnevia.brarolin.ImGui
         {
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             if (__ownsNativeInstance)
                 Marshal.FreeHGlobal((IntPtr) __Instance);
             __Instance = IntPtr.Zero;
@@ -705,7 +707,8 @@ namespace welnevia.brarolin.ImGui
         {
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             if (__ownsNativeInstance)
                 Marshal.FreeHGlobal((IntPtr) __Instance);
             __Instance = IntPtr.Zero;
@@ -873,7 +876,8 @@ namespace welnevia.brarolin.ImGui
         {
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             if (__ownsNativeInstance)
                 Marshal.FreeHGlobal((IntPtr) __Instance);
             __Instance = IntPtr.Zero;
@@ -1048,7 +1052,8 @@ namespace welnevia.brarolin.ImGui
         {
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             if (__ownsNativeInstance)
                 Marshal.FreeHGlobal((IntPtr) __Instance);
             __Instance = IntPtr.Zero;

@@ -155,7 +155,8 @@ namespace welnevia.brarolin.ImGui
             if (__Instance == IntPtr.Zero)
                 return;
             global::System.WeakReference<global::welnevia.brarolin.ImGui.ImGuiComboPreviewData> __dummy;
-            NativeToManagedMap.TryRemove(__Instance, out __dummy);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out __dummy);
             if (__ownsNativeInstance)
                 Marshal.FreeHGlobal(__Instance);
             __Instance = IntPtr.Zero;

@@ -925,7 +925,8 @@ namespace welnevia.brarolin.ImGui
         {
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             if (__LogNextPrefix_OwnsNativeMemory)
                 Marshal.FreeCoTaskMem(((global::welnevia.brarolin.ImGui.ImGuiContext.__Internal*) __Instance)->LogNextPrefix);
             if (__LogNextSuffix_OwnsNativeMemory)

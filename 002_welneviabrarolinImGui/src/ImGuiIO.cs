@@ -553,7 +553,8 @@ namespace welnevia.brarolin.ImGui
         {
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             if (__IniFilename_OwnsNativeMemory)
                 Marshal.FreeCoTaskMem(((global::welnevia.brarolin.ImGui.ImGuiIO.__Internal*) __Instance)->IniFilename);
             if (__LogFilename_OwnsNativeMemory)

@@ -152,7 +152,8 @@ namespace welnevia.brarolin.ImGui
                 return;
             // The entry is removed before the free, so a lookup cannot return a wrapper whose
             // memory is already released.
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             if (__ownsNativeInstance)
                 Marshal.FreeHGlobal(__Instance);
             // Zeroing the address makes a second Dispose, or a later finalizer run, return early.

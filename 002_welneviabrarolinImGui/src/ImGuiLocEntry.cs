@@ -152,7 +152,8 @@ namespace welnevia.brarolin.ImGui
         {
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             if (__Text_OwnsNativeMemory)
                 Marshal.FreeCoTaskMem(((global::welnevia.brarolin.ImGui.ImGuiLocEntry.__Internal*) __Instance)->Text);
             if (__ownsNativeInstance)

@@ -206,7 +206,8 @@ namespace welnevia.brarolin.ImGui
                 return;
             // The mapping is removed before freeing so no lookup can hand out a wrapper for a
             // released block.
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             if (__ownsNativeInstance)
                 Marshal.FreeHGlobal(__Instance);
             __Instance = IntPtr.Zero;

@@ -147,7 +147,8 @@ namespace welnevia.brarolin.ImGui
             if (__Instance == global::System.IntPtr.Zero)
                 return;
             global::System.WeakReference<global::welnevia.brarolin.ImGui.ImVectorImGuiOldColumns> value;
-            NativeToManagedMap.TryRemove(__Instance, out value);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out value);
             if (__ownsNativeInstance)
                 Marshal.FreeHGlobal(__Instance);
             __Instance = global::System.IntPtr.Zero;

@@ -145,7 +145,8 @@ namespace welnevia.brarolin.ImGui
         {
             if (__Instance == global::System.IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             // Borrowed blocks are left alone, because their owner on the native side frees them.
             if (__ownsNativeInstance)
                 global::System.Runtime.InteropServices.Marshal.FreeHGlobal(__Instance);
@@ -275,7 +276,8 @@ namespace welnevia.brarolin.ImGui
         {
             if (__Instance == global::System.IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             if (__ownsNativeInstance)
                 global::System.Runtime.InteropServices.Marshal.FreeHGlobal(__Instance);
             __Instance = global::System.IntPtr.Zero;

@@ -167,7 +167,8 @@ namespace welnevia.brarolin.ImGui
                 return;
             // The entry is removed before the memory is freed. This keeps a lookup from handing
             // out a wrapper for a freed address.
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             if (__ownsNativeInstance)
                 Marshal.FreeHGlobal(__Instance);
             // Zeroing marks the wrapper as released, so any later call through this wrapper sees
@@ -313,7 +314,8 @@ namespace welnevia.brarolin.ImGui
             // Repeated Dispose calls stop here once __Instance is zero.
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             // Only the header block is freed. The element buffer is not released by this method.
             if (__ownsNativeInstance)
                 Marshal.FreeHGlobal(__Instance);
@@ -459,7 +461,8 @@ namespace welnevia.brarolin.ImGui
             // Repeated Dispose calls stop here once __Instance is zero.
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             // Frees only the 40-byte block. Nothing reachable through Buf or Map is released.
             if (__ownsNativeInstance)
                 Marshal.FreeHGlobal(__Instance);
@@ -594,7 +597,8 @@ namespace welnevia.brarolin.ImGui
             // Repeated Dispose calls stop here once __Instance is zero.
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             // Only the 16-byte header is freed.
             if (__ownsNativeInstance)
                 Marshal.FreeHGlobal(__Instance);
@@ -729,7 +733,8 @@ namespace welnevia.brarolin.ImGui
             // Repeated Dispose calls stop here once __Instance is zero.
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             // Only the 16-byte header is freed.
             if (__ownsNativeInstance)
                 Marshal.FreeHGlobal(__Instance);
@@ -863,7 +868,8 @@ namespace welnevia.brarolin.ImGui
             // Repeated Dispose calls stop here once __Instance is zero.
             if (__Instance == IntPtr.Zero)
                 return;
-            NativeToManagedMap.TryRemove(__Instance, out _);
+            if (!__TryGetNativeToManagedMapping(__Instance, out var __mapped) || ReferenceEquals(__mapped, this))
+                NativeToManagedMap.TryRemove(__Instance, out _);
             // Only the 16-byte header is freed. The chunk buffer is left as it is.
             if (__ownsNativeInstance)
                 Marshal.FreeHGlobal(__Instance);
